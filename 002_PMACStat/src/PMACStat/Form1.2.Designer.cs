@@ -13,8 +13,8 @@ namespace PMACStat
             this.lbButton7329.Opacity = 100;
             this.lbButton7329.Renderer = null;
             this.lbButton7329.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7329.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7329.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7329.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7329.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7329.TabIndex = 320;
             this.lbButton7329.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -63,7 +63,7 @@ namespace PMACStat
             this.lbLed7534.BlinkInterval = 500;
             this.lbLed7534.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7534.LabelBottom = "M7534";
-            this.lbLed7534.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7534.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7534.LabelTop = "4th Axis";
             this.lbLed7534.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7534.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -71,14 +71,14 @@ namespace PMACStat
             this.lbLed7534.Location = new System.Drawing.Point(162, 78);
             this.lbLed7534.Name = "lbLed7534";
             this.lbLed7534.Renderer = null;
-            this.lbLed7534.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7534.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7534.Size = new System.Drawing.Size(42, 42);
             this.lbLed7534.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7534.TabIndex = 305;
             // 
             // lbButtonZReset
             // 
-            this.lbButtonZReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Pulse;
+            this.lbButtonZReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Momentary;
             this.lbButtonZReset.BackColor = System.Drawing.Color.White;
             this.lbButtonZReset.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButtonZReset.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -92,14 +92,14 @@ namespace PMACStat
             this.lbButtonZReset.Opacity = 100;
             this.lbButtonZReset.Renderer = null;
             this.lbButtonZReset.Size = new System.Drawing.Size(42, 57);
-            this.lbButtonZReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButtonZReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButtonZReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButtonZReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButtonZReset.TabIndex = 303;
             this.lbButtonZReset.Click += new System.EventHandler(this.lbButtonZReset_Click);
             // 
             // lbButton4thReset
             // 
-            this.lbButton4thReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Pulse;
+            this.lbButton4thReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Momentary;
             this.lbButton4thReset.BackColor = System.Drawing.Color.White;
             this.lbButton4thReset.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton4thReset.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -113,14 +113,14 @@ namespace PMACStat
             this.lbButton4thReset.Opacity = 100;
             this.lbButton4thReset.Renderer = null;
             this.lbButton4thReset.Size = new System.Drawing.Size(51, 57);
-            this.lbButton4thReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton4thReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton4thReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton4thReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton4thReset.TabIndex = 304;
             this.lbButton4thReset.Click += new System.EventHandler(this.lbButton4thReset_Click);
             // 
             // lbButtonYReset
             // 
-            this.lbButtonYReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Pulse;
+            this.lbButtonYReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Momentary;
             this.lbButtonYReset.BackColor = System.Drawing.Color.White;
             this.lbButtonYReset.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButtonYReset.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -134,8 +134,8 @@ namespace PMACStat
             this.lbButtonYReset.Opacity = 100;
             this.lbButtonYReset.Renderer = null;
             this.lbButtonYReset.Size = new System.Drawing.Size(49, 57);
-            this.lbButtonYReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButtonYReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButtonYReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButtonYReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButtonYReset.TabIndex = 302;
             this.lbButtonYReset.Click += new System.EventHandler(this.lbButtonYReset_Click);
             // 
@@ -145,7 +145,7 @@ namespace PMACStat
             this.lbLed7533.BlinkInterval = 500;
             this.lbLed7533.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7533.LabelBottom = "M7533";
-            this.lbLed7533.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7533.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7533.LabelTop = "Z Axis";
             this.lbLed7533.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7533.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -153,14 +153,14 @@ namespace PMACStat
             this.lbLed7533.Location = new System.Drawing.Point(112, 78);
             this.lbLed7533.Name = "lbLed7533";
             this.lbLed7533.Renderer = null;
-            this.lbLed7533.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7533.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7533.Size = new System.Drawing.Size(42, 42);
             this.lbLed7533.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7533.TabIndex = 107;
             // 
             // lbButtonXReset
             // 
-            this.lbButtonXReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Pulse;
+            this.lbButtonXReset.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Momentary;
             this.lbButtonXReset.BackColor = System.Drawing.Color.White;
             this.lbButtonXReset.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButtonXReset.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -174,8 +174,8 @@ namespace PMACStat
             this.lbButtonXReset.Opacity = 100;
             this.lbButtonXReset.Renderer = null;
             this.lbButtonXReset.Size = new System.Drawing.Size(42, 57);
-            this.lbButtonXReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButtonXReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButtonXReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButtonXReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButtonXReset.TabIndex = 301;
             this.lbButtonXReset.Click += new System.EventHandler(this.lbButtonXReset_Click);
             // 
@@ -185,7 +185,7 @@ namespace PMACStat
             this.lbLed7532.BlinkInterval = 500;
             this.lbLed7532.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7532.LabelBottom = "M7532";
-            this.lbLed7532.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7532.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7532.LabelTop = "Y Axis";
             this.lbLed7532.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7532.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -193,7 +193,7 @@ namespace PMACStat
             this.lbLed7532.Location = new System.Drawing.Point(50, 78);
             this.lbLed7532.Name = "lbLed7532";
             this.lbLed7532.Renderer = null;
-            this.lbLed7532.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7532.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7532.Size = new System.Drawing.Size(68, 42);
             this.lbLed7532.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7532.TabIndex = 106;
@@ -205,7 +205,7 @@ namespace PMACStat
             this.lbLed7531.BlinkInterval = 500;
             this.lbLed7531.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7531.LabelBottom = "M7531";
-            this.lbLed7531.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7531.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7531.LabelTop = "X Axis";
             this.lbLed7531.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7531.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -213,7 +213,7 @@ namespace PMACStat
             this.lbLed7531.Location = new System.Drawing.Point(9, 78);
             this.lbLed7531.Name = "lbLed7531";
             this.lbLed7531.Renderer = null;
-            this.lbLed7531.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7531.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7531.Size = new System.Drawing.Size(51, 42);
             this.lbLed7531.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7531.TabIndex = 105;
@@ -239,7 +239,7 @@ namespace PMACStat
             this.lbLed7153.BlinkInterval = 500;
             this.lbLed7153.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7153.LabelBottom = "M7153";
-            this.lbLed7153.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7153.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7153.LabelTop = "Y Minus";
             this.lbLed7153.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7153.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -247,7 +247,7 @@ namespace PMACStat
             this.lbLed7153.Location = new System.Drawing.Point(142, 28);
             this.lbLed7153.Name = "lbLed7153";
             this.lbLed7153.Renderer = null;
-            this.lbLed7153.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7153.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7153.Size = new System.Drawing.Size(42, 42);
             this.lbLed7153.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7153.TabIndex = 153;
@@ -258,7 +258,7 @@ namespace PMACStat
             this.lbLed7152.BlinkInterval = 500;
             this.lbLed7152.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7152.LabelBottom = "M7152";
-            this.lbLed7152.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7152.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7152.LabelTop = "Y Plus";
             this.lbLed7152.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7152.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -266,7 +266,7 @@ namespace PMACStat
             this.lbLed7152.Location = new System.Drawing.Point(99, 28);
             this.lbLed7152.Name = "lbLed7152";
             this.lbLed7152.Renderer = null;
-            this.lbLed7152.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7152.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7152.Size = new System.Drawing.Size(39, 42);
             this.lbLed7152.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7152.TabIndex = 152;
@@ -277,7 +277,7 @@ namespace PMACStat
             this.lbLed7151.BlinkInterval = 500;
             this.lbLed7151.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7151.LabelBottom = "M7151";
-            this.lbLed7151.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7151.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7151.LabelTop = "X Minus";
             this.lbLed7151.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7151.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -285,7 +285,7 @@ namespace PMACStat
             this.lbLed7151.Location = new System.Drawing.Point(46, 28);
             this.lbLed7151.Name = "lbLed7151";
             this.lbLed7151.Renderer = null;
-            this.lbLed7151.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7151.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7151.Size = new System.Drawing.Size(56, 42);
             this.lbLed7151.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7151.TabIndex = 151;
@@ -297,7 +297,7 @@ namespace PMACStat
             this.lbLed7150.BlinkInterval = 500;
             this.lbLed7150.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7150.LabelBottom = "M7150";
-            this.lbLed7150.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7150.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7150.LabelTop = "X Plus";
             this.lbLed7150.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7150.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -305,7 +305,7 @@ namespace PMACStat
             this.lbLed7150.Location = new System.Drawing.Point(6, 28);
             this.lbLed7150.Name = "lbLed7150";
             this.lbLed7150.Renderer = null;
-            this.lbLed7150.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7150.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7150.Size = new System.Drawing.Size(46, 42);
             this.lbLed7150.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7150.TabIndex = 150;
@@ -316,7 +316,7 @@ namespace PMACStat
             this.lbLed7155.BlinkInterval = 500;
             this.lbLed7155.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7155.LabelBottom = "M7155";
-            this.lbLed7155.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7155.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7155.LabelTop = "Z Minus";
             this.lbLed7155.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7155.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -324,7 +324,7 @@ namespace PMACStat
             this.lbLed7155.Location = new System.Drawing.Point(230, 28);
             this.lbLed7155.Name = "lbLed7155";
             this.lbLed7155.Renderer = null;
-            this.lbLed7155.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7155.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7155.Size = new System.Drawing.Size(42, 42);
             this.lbLed7155.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7155.TabIndex = 155;
@@ -336,7 +336,7 @@ namespace PMACStat
             this.lbLed7154.BlinkInterval = 500;
             this.lbLed7154.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7154.LabelBottom = "M7154";
-            this.lbLed7154.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7154.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7154.LabelTop = "Z Plus";
             this.lbLed7154.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7154.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -344,7 +344,7 @@ namespace PMACStat
             this.lbLed7154.Location = new System.Drawing.Point(188, 28);
             this.lbLed7154.Name = "lbLed7154";
             this.lbLed7154.Renderer = null;
-            this.lbLed7154.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7154.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7154.Size = new System.Drawing.Size(39, 42);
             this.lbLed7154.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7154.TabIndex = 154;
@@ -369,7 +369,7 @@ namespace PMACStat
             this.lbLed7156.BlinkInterval = 500;
             this.lbLed7156.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7156.LabelBottom = "M7156";
-            this.lbLed7156.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7156.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7156.LabelTop = "Home";
             this.lbLed7156.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7156.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -377,7 +377,7 @@ namespace PMACStat
             this.lbLed7156.Location = new System.Drawing.Point(58, 78);
             this.lbLed7156.Name = "lbLed7156";
             this.lbLed7156.Renderer = null;
-            this.lbLed7156.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7156.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7156.Size = new System.Drawing.Size(42, 42);
             this.lbLed7156.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7156.TabIndex = 156;
@@ -388,7 +388,7 @@ namespace PMACStat
             this.lbLed7120.BlinkInterval = 500;
             this.lbLed7120.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7120.LabelBottom = "M7120";
-            this.lbLed7120.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7120.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7120.LabelTop = "OT Minus";
             this.lbLed7120.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7120.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -396,7 +396,7 @@ namespace PMACStat
             this.lbLed7120.Location = new System.Drawing.Point(840, 80);
             this.lbLed7120.Name = "lbLed7120";
             this.lbLed7120.Renderer = null;
-            this.lbLed7120.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7120.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7120.Size = new System.Drawing.Size(42, 42);
             this.lbLed7120.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7120.TabIndex = 120;
@@ -407,7 +407,7 @@ namespace PMACStat
             this.lbLed7119.BlinkInterval = 500;
             this.lbLed7119.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7119.LabelBottom = "M7119";
-            this.lbLed7119.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7119.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7119.LabelTop = "OT Plus";
             this.lbLed7119.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7119.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -415,14 +415,14 @@ namespace PMACStat
             this.lbLed7119.Location = new System.Drawing.Point(840, 80);
             this.lbLed7119.Name = "lbLed7119";
             this.lbLed7119.Renderer = null;
-            this.lbLed7119.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7119.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7119.Size = new System.Drawing.Size(39, 42);
             this.lbLed7119.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7119.TabIndex = 119;
             // 
             // lbButton7320
             // 
-            this.lbButton7320.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7320.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7320.BackColor = System.Drawing.Color.White;
             this.lbButton7320.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7320.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -436,8 +436,8 @@ namespace PMACStat
             this.lbButton7320.Opacity = 100;
             this.lbButton7320.Renderer = null;
             this.lbButton7320.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7320.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7320.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7320.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7320.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7320.TabIndex = 320;
             this.lbButton7320.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -447,7 +447,7 @@ namespace PMACStat
             this.lbLed7115.BlinkInterval = 500;
             this.lbLed7115.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7115.LabelBottom = "M7115";
-            this.lbLed7115.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7115.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7115.LabelTop = "Unclamped";
             this.lbLed7115.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7115.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -455,7 +455,7 @@ namespace PMACStat
             this.lbLed7115.Location = new System.Drawing.Point(7, 78);
             this.lbLed7115.Name = "lbLed7115";
             this.lbLed7115.Renderer = null;
-            this.lbLed7115.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7115.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7115.Size = new System.Drawing.Size(53, 42);
             this.lbLed7115.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7115.TabIndex = 115;
@@ -474,7 +474,7 @@ namespace PMACStat
             // 
             // lbButton7313
             // 
-            this.lbButton7313.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Pulse;
+            this.lbButton7313.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Momentary;
             this.lbButton7313.BackColor = System.Drawing.Color.White;
             this.lbButton7313.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7313.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -488,14 +488,14 @@ namespace PMACStat
             this.lbButton7313.Opacity = 100;
             this.lbButton7313.Renderer = null;
             this.lbButton7313.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7313.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7313.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7313.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7313.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7313.TabIndex = 313;
             this.lbButton7313.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7312
             // 
-            this.lbButton7312.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7312.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7312.BackColor = System.Drawing.Color.White;
             this.lbButton7312.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7312.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -509,8 +509,8 @@ namespace PMACStat
             this.lbButton7312.Opacity = 100;
             this.lbButton7312.Renderer = null;
             this.lbButton7312.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7312.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7312.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7312.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7312.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7312.TabIndex = 312;
             this.lbButton7312.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -521,7 +521,7 @@ namespace PMACStat
             this.lbLed7116.BlinkInterval = 500;
             this.lbLed7116.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7116.LabelBottom = "M7116";
-            this.lbLed7116.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7116.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7116.LabelTop = "Overload";
             this.lbLed7116.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7116.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -529,7 +529,7 @@ namespace PMACStat
             this.lbLed7116.Location = new System.Drawing.Point(32, 78);
             this.lbLed7116.Name = "lbLed7116";
             this.lbLed7116.Renderer = null;
-            this.lbLed7116.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7116.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7116.Size = new System.Drawing.Size(53, 42);
             this.lbLed7116.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7116.TabIndex = 116;
@@ -562,7 +562,7 @@ namespace PMACStat
             this.lbLed7109.BlinkInterval = 500;
             this.lbLed7109.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7109.LabelBottom = "M7109";
-            this.lbLed7109.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7109.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7109.LabelTop = "Door Closed";
             this.lbLed7109.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7109.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -570,7 +570,7 @@ namespace PMACStat
             this.lbLed7109.Location = new System.Drawing.Point(27, 78);
             this.lbLed7109.Name = "lbLed7109";
             this.lbLed7109.Renderer = null;
-            this.lbLed7109.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7109.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7109.Size = new System.Drawing.Size(53, 42);
             this.lbLed7109.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7109.TabIndex = 109;
@@ -581,7 +581,7 @@ namespace PMACStat
             this.lbLed7110.BlinkInterval = 500;
             this.lbLed7110.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7110.LabelBottom = "M7110";
-            this.lbLed7110.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7110.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7110.LabelTop = "Lube Press";
             this.lbLed7110.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7110.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -589,7 +589,7 @@ namespace PMACStat
             this.lbLed7110.Location = new System.Drawing.Point(79, 78);
             this.lbLed7110.Name = "lbLed7110";
             this.lbLed7110.Renderer = null;
-            this.lbLed7110.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7110.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7110.Size = new System.Drawing.Size(53, bMoveZAxisToUnclamped);
             this.lbLed7110.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7110.TabIndex = 110;
@@ -600,7 +600,7 @@ namespace PMACStat
             this.lbLed7111.BlinkInterval = 500;
             this.lbLed7111.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7111.LabelBottom = "M7111";
-            this.lbLed7111.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7111.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7111.LabelTop = "Coolant OL";
             this.lbLed7111.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7111.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -608,7 +608,7 @@ namespace PMACStat
             this.lbLed7111.Location = new System.Drawing.Point(130, 78);
             this.lbLed7111.Name = "lbLed7111";
             this.lbLed7111.Renderer = null;
-            this.lbLed7111.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7111.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7111.Size = new System.Drawing.Size(53, 42);
             this.lbLed7111.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7111.TabIndex = 110;
@@ -619,7 +619,7 @@ namespace PMACStat
             this.lbLed7113.BlinkInterval = 500;
             this.lbLed7113.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7113.LabelBottom = "M7113";
-            this.lbLed7113.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7113.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7113.LabelTop = "Wash OL";
             this.lbLed7113.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7113.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -627,7 +627,7 @@ namespace PMACStat
             this.lbLed7113.Location = new System.Drawing.Point(180, 78);
             this.lbLed7113.Name = "lbLed7113";
             this.lbLed7113.Renderer = null;
-            this.lbLed7113.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7113.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7113.Size = new System.Drawing.Size(53, 42);
             this.lbLed7113.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7113.TabIndex = 113;
@@ -638,7 +638,7 @@ namespace PMACStat
             this.lbLed7117.BlinkInterval = 500;
             this.lbLed7117.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7117.LabelBottom = "M7117";
-            this.lbLed7117.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7117.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7117.LabelTop = "Lube Full";
             this.lbLed7117.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7117.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -646,14 +646,14 @@ namespace PMACStat
             this.lbLed7117.Location = new System.Drawing.Point(235, 78);
             this.lbLed7117.Name = "lbLed7117";
             this.lbLed7117.Renderer = null;
-            this.lbLed7117.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7117.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7117.Size = new System.Drawing.Size(53, 42);
             this.lbLed7117.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7117.TabIndex = 117;
             // 
             // lbButton7322
             // 
-            this.lbButton7322.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7322.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7322.BackColor = System.Drawing.Color.White;
             this.lbButton7322.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7322.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -667,14 +667,14 @@ namespace PMACStat
             this.lbButton7322.Opacity = 100;
             this.lbButton7322.Renderer = null;
             this.lbButton7322.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7322.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7322.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7322.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7322.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7322.TabIndex = 322;
             this.lbButton7322.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7321
             // 
-            this.lbButton7321.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7321.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7321.BackColor = System.Drawing.Color.White;
             this.lbButton7321.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7321.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -688,14 +688,14 @@ namespace PMACStat
             this.lbButton7321.Opacity = 100;
             this.lbButton7321.Renderer = null;
             this.lbButton7321.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7321.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7321.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7321.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7321.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7321.TabIndex = 321;
             this.lbButton7321.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7311
             // 
-            this.lbButton7311.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7311.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7311.BackColor = System.Drawing.Color.White;
             this.lbButton7311.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7311.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -709,14 +709,14 @@ namespace PMACStat
             this.lbButton7311.Opacity = 100;
             this.lbButton7311.Renderer = null;
             this.lbButton7311.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7311.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7311.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7311.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7311.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7311.TabIndex = 311;
             this.lbButton7311.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7310
             // 
-            this.lbButton7310.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7310.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7310.BackColor = System.Drawing.Color.White;
             this.lbButton7310.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7310.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -730,14 +730,14 @@ namespace PMACStat
             this.lbButton7310.Opacity = 100;
             this.lbButton7310.Renderer = null;
             this.lbButton7310.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7310.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7310.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7310.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7310.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7310.TabIndex = 310;
             this.lbButton7310.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7308
             // 
-            this.lbButton7308.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Pulse;
+            this.lbButton7308.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Momentary;
             this.lbButton7308.BackColor = System.Drawing.Color.White;
             this.lbButton7308.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7308.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -751,14 +751,14 @@ namespace PMACStat
             this.lbButton7308.Opacity = 100;
             this.lbButton7308.Renderer = null;
             this.lbButton7308.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7308.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7308.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7308.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7308.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7308.TabIndex = 308;
             this.lbButton7308.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7307
             // 
-            this.lbButton7307.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7307.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7307.BackColor = System.Drawing.Color.White;
             this.lbButton7307.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7307.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -772,14 +772,14 @@ namespace PMACStat
             this.lbButton7307.Opacity = 100;
             this.lbButton7307.Renderer = null;
             this.lbButton7307.Size = new System.Drawing.Size(51, 57);
-            this.lbButton7307.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7307.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7307.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7307.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7307.TabIndex = 307;
             this.lbButton7307.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7306
             // 
-            this.lbButton7306.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggle;
+            this.lbButton7306.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7306.BackColor = System.Drawing.Color.White;
             this.lbButton7306.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7306.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -793,8 +793,8 @@ namespace PMACStat
             this.lbButton7306.Opacity = 100;
             this.lbButton7306.Renderer = null;
             this.lbButton7306.Size = new System.Drawing.Size(43, 57);
-            this.lbButton7306.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7306.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Latching;
+            this.lbButton7306.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7306.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
             this.lbButton7306.TabIndex = 306;
             this.lbButton7306.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -804,7 +804,7 @@ namespace PMACStat
             this.lbLed7118.BlinkInterval = 500;
             this.lbLed7118.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7118.LabelBottom = "M7118";
-            this.lbLed7118.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7118.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7118.LabelTop = "Air OK";
             this.lbLed7118.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7118.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -812,7 +812,7 @@ namespace PMACStat
             this.lbLed7118.Location = new System.Drawing.Point(283, 78);
             this.lbLed7118.Name = "lbLed7118";
             this.lbLed7118.Renderer = null;
-            this.lbLed7118.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7118.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7118.Size = new System.Drawing.Size(53, 42);
             this.lbLed7118.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7118.TabIndex = 118;
@@ -838,7 +838,7 @@ namespace PMACStat
             this.lbLed7130.BlinkInterval = 500;
             this.lbLed7130.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7130.LabelBottom = "M7130";
-            this.lbLed7130.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7130.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7130.LabelTop = "E-Stop Out";
             this.lbLed7130.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7130.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -846,7 +846,7 @@ namespace PMACStat
             this.lbLed7130.Location = new System.Drawing.Point(3, 28);
             this.lbLed7130.Name = "lbLed7130";
             this.lbLed7130.Renderer = null;
-            this.lbLed7130.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7130.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7130.Size = new System.Drawing.Size(49, 42);
             this.lbLed7130.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7130.TabIndex = 130;
@@ -857,7 +857,7 @@ namespace PMACStat
             this.lbLed7128.BlinkInterval = 500;
             this.lbLed7128.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7128.LabelBottom = "M7128";
-            this.lbLed7128.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7128.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7128.LabelTop = "Go";
             this.lbLed7128.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7128.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -865,7 +865,7 @@ namespace PMACStat
             this.lbLed7128.Location = new System.Drawing.Point(177, 28);
             this.lbLed7128.Name = "lbLed7128";
             this.lbLed7128.Renderer = null;
-            this.lbLed7128.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7128.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7128.Size = new System.Drawing.Size(42, 42);
             this.lbLed7128.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7128.TabIndex = 128;
@@ -876,7 +876,7 @@ namespace PMACStat
             this.lbLed7127.BlinkInterval = 500;
             this.lbLed7127.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7127.LabelBottom = "M7127";
-            this.lbLed7127.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7127.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7127.LabelTop = "Off";
             this.lbLed7127.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7127.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -884,7 +884,7 @@ namespace PMACStat
             this.lbLed7127.Location = new System.Drawing.Point(133, 28);
             this.lbLed7127.Name = "lbLed7127";
             this.lbLed7127.Renderer = null;
-            this.lbLed7127.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7127.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7127.Size = new System.Drawing.Size(42, 42);
             this.lbLed7127.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7127.TabIndex = 127;
@@ -895,7 +895,7 @@ namespace PMACStat
             this.lbLed7126.BlinkInterval = 500;
             this.lbLed7126.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7126.LabelBottom = "M7126";
-            this.lbLed7126.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7126.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7126.LabelTop = "Rev";
             this.lbLed7126.LedColorOff = System.Drawing.Color.Red;
             this.lbLed7126.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
@@ -903,7 +903,7 @@ namespace PMACStat
             this.lbLed7126.Location = new System.Drawing.Point(90, 28);
             this.lbLed7126.Name = "lbLed7126";
             this.lbLed7126.Renderer = null;
-            this.lbLed7126.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.circle;
+            this.lbLed7126.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLed7126.Size = new System.Drawing.Size(42, 42);
             this.lbLed7126.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7126.TabIndex = 126;
@@ -914,7 +914,7 @@ namespace PMACStat
             this.lbLed7125.BlinkInterval = 500;
             this.lbLed7125.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbLed7125.LabelBottom = "M7125";
-            this.lbLed7125.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.bottom;
+            this.lbLed7125.LabelPosition = RenvoMex.IndustrialCtrls.Leds.LBLed.LedLabelPosition.BottomCenter;
             this.lbLed7125.LabelTop = "Fwd";
             this.lbLed7125.LedColorOff = System.Drawing.Color.Red;
         }

@@ -3,12 +3,7 @@ using System.Drawing;
 using System.Timers;
 using System.Threading;
 using System.Windows.Forms;
-using PCOMM32;
-using PComm32Lib;
 using PMACStat.Properties;
-using DeviceIOLib;
-using ObsaRex.Controller;
-using ObsaRex.Controller.Axis;
 using RenvoMex.IndustrialCtrls.Buttons;
 using RenvoMex.IndustrialCtrls.Leds;
 

@@ -5,10 +5,7 @@ using System.Windows.Forms;
 
 using RenvoMex.IndustrialCtrls.Leds;
 using RenvoMex.IndustrialCtrls.Knobs;
-using RenvoMex.IndustrialCtrls.Covers;
-using RenvoMex.IndustrialCtrls.Meters;
 using RenvoMex.IndustrialCtrls.Buttons;
-using RenvoMex.IndustrialCtrls.SevSeg;
 
 namespace PMACStat
 {
@@ -75,8 +72,8 @@ namespace PMACStat
             this.lbButton7302.Opacity = ((byte)(100));
             this.lbButton7302.Renderer = null;
             this.lbButton7302.Size = new System.Drawing.Size(49, 57);
-            this.lbButton7302.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7302.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7302.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7302.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7302.TabIndex = 302;
             this.lbButton7302.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -115,8 +112,8 @@ namespace PMACStat
             this.lbButton7301.Opacity = ((byte)(100));
             this.lbButton7301.Renderer = null;
             this.lbButton7301.Size = new System.Drawing.Size(42, 57);
-            this.lbButton7301.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7301.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7301.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7301.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7301.TabIndex = 301;
             this.lbButton7301.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -188,8 +185,8 @@ namespace PMACStat
             this.lbButton7309.Opacity = ((byte)(100));
             this.lbButton7309.Renderer = null;
             this.lbButton7309.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7309.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7309.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7309.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7309.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7309.TabIndex = 309;
             this.lbButton7309.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -209,8 +206,8 @@ namespace PMACStat
             this.lbButton7305.Opacity = ((byte)(100));
             this.lbButton7305.Renderer = null;
             this.lbButton7305.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7305.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7305.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7305.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7305.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7305.TabIndex = 305;
             this.lbButton7305.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -230,8 +227,8 @@ namespace PMACStat
             this.lbButton7304.Opacity = ((byte)(100));
             this.lbButton7304.Renderer = null;
             this.lbButton7304.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7304.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7304.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7304.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7304.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7304.TabIndex = 304;
             this.lbButton7304.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -251,8 +248,8 @@ namespace PMACStat
             this.lbButton7303.Opacity = ((byte)(100));
             this.lbButton7303.Renderer = null;
             this.lbButton7303.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7303.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7303.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7303.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7303.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7303.TabIndex = 303;
             this.lbButton7303.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -319,7 +316,7 @@ namespace PMACStat
             // 
             // lbButton7317
             // 
-            this.lbButton7317.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Latching;
+            this.lbButton7317.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7317.BackColor = System.Drawing.Color.White;
             this.lbButton7317.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7317.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -333,14 +330,14 @@ namespace PMACStat
             this.lbButton7317.Opacity = ((byte)(100));
             this.lbButton7317.Renderer = null;
             this.lbButton7317.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7317.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7317.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7317.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7317.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7317.TabIndex = 317;
             this.lbButton7317.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7318
             // 
-            this.lbButton7318.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Latching;
+            this.lbButton7318.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7318.BackColor = System.Drawing.Color.White;
             this.lbButton7318.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7318.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -354,14 +351,14 @@ namespace PMACStat
             this.lbButton7318.Opacity = ((byte)(100));
             this.lbButton7318.Renderer = null;
             this.lbButton7318.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7318.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7318.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7318.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7318.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7318.TabIndex = 318;
             this.lbButton7318.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
             // lbButton7316
             // 
-            this.lbButton7316.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Latching;
+            this.lbButton7316.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7316.BackColor = System.Drawing.Color.White;
             this.lbButton7316.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7316.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -375,8 +372,8 @@ namespace PMACStat
             this.lbButton7316.Opacity = ((byte)(100));
             this.lbButton7316.Renderer = null;
             this.lbButton7316.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7316.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7316.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7316.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7316.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7316.TabIndex = 316;
             this.lbButton7316.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -423,7 +420,7 @@ namespace PMACStat
             // 
             // lbButton7315
             // 
-            this.lbButton7315.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Latching;
+            this.lbButton7315.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7315.BackColor = System.Drawing.Color.White;
             this.lbButton7315.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7315.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -437,8 +434,8 @@ namespace PMACStat
             this.lbButton7315.Opacity = ((byte)(100));
             this.lbButton7315.Renderer = null;
             this.lbButton7315.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7315.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7315.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7315.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7315.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7315.TabIndex = 315;
             this.lbButton7315.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -500,7 +497,7 @@ namespace PMACStat
             // 
             // lbButton7314
             // 
-            this.lbButton7314.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Latching;
+            this.lbButton7314.Action = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonAction.Toggled;
             this.lbButton7314.BackColor = System.Drawing.Color.White;
             this.lbButton7314.ButtonColorOff = System.Drawing.Color.Red;
             this.lbButton7314.ButtonColorOn = System.Drawing.Color.LimeGreen;
@@ -514,8 +511,8 @@ namespace PMACStat
             this.lbButton7314.Opacity = ((byte)(100));
             this.lbButton7314.Renderer = null;
             this.lbButton7314.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7314.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7314.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7314.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7314.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7314.TabIndex = 314;
             this.lbButton7314.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -535,8 +532,8 @@ namespace PMACStat
             this.lbButton7327.Opacity = ((byte)(100));
             this.lbButton7327.Renderer = null;
             this.lbButton7327.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7327.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7327.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7327.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7327.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7327.TabIndex = 327;
             this.lbButton7327.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -556,8 +553,8 @@ namespace PMACStat
             this.lbButton7326.Opacity = ((byte)(100));
             this.lbButton7326.Renderer = null;
             this.lbButton7326.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7326.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7326.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7326.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7326.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7326.TabIndex = 326;
             this.ToolTip1.SetToolTip(this.lbButton7326, "Spindle");
             this.lbButton7326.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
@@ -578,8 +575,8 @@ namespace PMACStat
             this.lbButton7325.Opacity = ((byte)(100));
             this.lbButton7325.Renderer = null;
             this.lbButton7325.Size = new System.Drawing.Size(55, 57);
-            this.lbButton7325.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbButton7325.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbButton7325.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbButton7325.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7325.TabIndex = 325;
             this.ToolTip1.SetToolTip(this.lbButton7325, "Spindle Forward Output");
             this.lbButton7325.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
@@ -765,8 +762,8 @@ namespace PMACStat
             this.lbOrientButton.Opacity = ((byte)(100));
             this.lbOrientButton.Renderer = null;
             this.lbOrientButton.Size = new System.Drawing.Size(60, 51);
-            this.lbOrientButton.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Off;
-            this.lbOrientButton.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Rectangle;
+            this.lbOrientButton.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
+            this.lbOrientButton.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbOrientButton.TabIndex = 328;
             this.lbOrientButton.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbOrientButton_ButtonChangeState);
             // 
@@ -868,6 +865,7 @@ namespace PMACStat
             this.butEditCalibration.TabIndex = 27;
             this.butEditCalibration.Text = "Edit";
             this.butEditCalibration.UseVisualStyleBackColor = true;
+            this.butEditCalibration.Click += new System.EventHandler(this.butEditCalibration_Click);
             // 
             // groupBox20
             // 
@@ -910,6 +908,7 @@ namespace PMACStat
             this.ToolTip1.SetToolTip(this.lbSpinSpeed, "Drag mouse up and down while holding\r\nmouse button down to change value. \r\nDouble" +
                     " click to reset value to zero.");
             this.lbSpinSpeed.Value = 0F;
+            this.lbSpinSpeed.KnobChangeValue += new RenvoMex.IndustrialCtrls.Knobs.KnobChangeValue(this.lbSpinSpeed_KnobChangeValue);
             // 
             // label8
             // 

@@ -10,7 +10,6 @@ using RenvoMex.IndustrialCtrls.Leds;
 using System.Diagnostics;
 using System.Drawing.Drawing2D;
 using SpindleDriveCommComp;
-using PMACSpindleCommCs;
 
 using PCOMMSERVERLib;
 

@@ -405,11 +405,11 @@ namespace PMACStat
                 // active-low and light when their value is 0.
                 if (i <= bClampTool)
                 {
-                    if (m_InValue[i] == 1) { m_InLEDS[i].State = LBLed.LedState.LedOn; } else { m_InLEDS[i].State = LBLed.LedState.LedOff; }
+                    if (m_InValue[i] == 1) { m_InLEDS[i].State = LBLed.LedState.On; } else { m_InLEDS[i].State = LBLed.LedState.Off; }
                 }
                 else
                 {
-                    if (m_InValue[i] == 0) { m_InLEDS[i].State = LBLed.LedState.LedOn; } else { m_InLEDS[i].State = LBLed.LedState.LedOff; }
+                    if (m_InValue[i] == 0) { m_InLEDS[i].State = LBLed.LedState.On; } else { m_InLEDS[i].State = LBLed.LedState.Off; }
                 }
             }
 
@@ -420,22 +420,22 @@ namespace PMACStat
                     // Output index 6 is shown inverted: a value of 1 shows the button as Off.
                     if (i == 6)
                     {
-                        m_OutButtons[i].State = LBButton.ButtonState.Off;
+                        m_OutButtons[i].State = LBButton.ButtonState.Normal;
                     }
                     else
                     {
-                        m_OutButtons[i].State = LBButton.ButtonState.On;
+                        m_OutButtons[i].State = LBButton.ButtonState.Pressed;
                     }
                 }
                 else
                 {
                     if (i == 6)
                     {
-                        m_OutButtons[i].State = LBButton.ButtonState.On;
+                        m_OutButtons[i].State = LBButton.ButtonState.Pressed;
                     }
                     else
                     {
-                        m_OutButtons[i].State = LBButton.ButtonState.Off;
+                        m_OutButtons[i].State = LBButton.ButtonState.Normal;
                     }
                 }
             }
@@ -447,7 +447,7 @@ namespace PMACStat
         /// </summary>
         private void lbButtonIO_ButtonChangeState(string cmd, LBButton.ButtonState state)
         {
-            if (state == LBButton.ButtonState.Off)
+            if (state == LBButton.ButtonState.Normal)
             {
                 if (cmd.Equals("M7307"))
                 {

@@ -37,7 +37,7 @@ namespace PMACStat
 			m_InchMetric = false;
 			m_MotorNumber = 1;
 			m_numMotors = 6;
-			PMACSupport.SetAllEvents();
+			PMACSupport.SetAllEvents(OnMessage, OnProgress, OnError, OnInterrupt, OnUnsolicited);
 			RBClose.Checked = true;
 			m_SpindleCalibrated = false;
 			m_spindle_rpm_or_percent = true;

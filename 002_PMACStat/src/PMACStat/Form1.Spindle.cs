@@ -714,7 +714,7 @@ public partial class Form1 : Form
     string s;
     // LOW stops the spindle before clearing the orient variable. The other state sets the variable
     // before starting, the same order as in calibration.
-    if (state == RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.LOW)
+    if (state == RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal)
     {
       SpindleOff();
       s = m_SpindleOrientMVar + "=0";
@@ -1077,6 +1077,9 @@ public partial class Form1 : Form
 
   private void tabControl1_Layout(object sender, LayoutEventArgs e)
   {
+    // The IO thread reads the selected tab through Invoke, which needs the window handle.
+    if (!IsHandleCreated)
+      return;
     StartIOThread();
     StartDROThread();
   }

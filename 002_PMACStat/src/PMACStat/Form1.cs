@@ -410,6 +410,56 @@ namespace PMACStat
             }
         }
 
+        private void cbAutoGather_Click(object sender, EventArgs e)
+        {
+            // Automatic: the gather thread follows the controller's run and stop/continue flags.
+            // Manual: Start and Stop set Gathering; they are enabled as it stands now.
+            Gather.AutoGather = cbAutoGather.Checked;
+            butGatherStart.Enabled = !cbAutoGather.Checked && !Gather.Gathering;
+            butGatherStop.Enabled = !cbAutoGather.Checked && Gather.Gathering;
+        }
+
+        private void butGatherStart_Click(object sender, EventArgs e)
+        {
+            Gather.Gathering = true;
+            butGatherStart.Enabled = false;
+            butGatherStop.Enabled = true;
+        }
+
+        private void butGatherStop_Click(object sender, EventArgs e)
+        {
+            // The gather thread then moves IsOKToPlot to Start and timer1_Tick plots the run.
+            Gather.Gathering = false;
+            butGatherStart.Enabled = true;
+            butGatherStop.Enabled = false;
+        }
+
+        private void butPlot_Click(object sender, EventArgs e)
+        {
+            PlotGatheredData();
+        }
+
+        private void butExportData_Click(object sender, EventArgs e)
+        {
+            // DumpData reports progress through SetProgressBar, which re-enters through Invoke, so
+            // the export runs off the UI thread.
+            Thread exportThread = new Thread(ExportGatheredData);
+            exportThread.IsBackground = true;
+            exportThread.Start();
+        }
+
+        /// <summary>
+        /// Writes the gathered records to the export folder, then stores the settings so the
+        /// moved-on file counter is kept across a restart, and hides the progress bar.
+        /// </summary>
+        private void ExportGatheredData()
+        {
+            CGatherRingBuffer buffer = this.Gather.GatherRingBuffer;
+            buffer.DumpData(buffer.PlotDataFileName, buffer.ItemData.Items, this);
+            buffer.Serialize();
+            SetProgressBar(0);
+        }
+
         private string zg1_PointValueEvent(ZedGraphControl sender, GraphPane pane, CurveItem curve, int iPt)
         {
             string msg = curve.Label.Text + "\n" + curve.Points[iPt].ToString();
