@@ -1,0 +1,57 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace PMACStat.Tests
+{
+    /// <summary>
+    /// The main form made once, as Program.Main makes it, in a working folder of its own that holds
+    /// a spindle calibration (so no message box stops the constructor). Tests that use it share the
+    /// static controller link, so they join the "PMACSupport" collection.
+    /// </summary>
+    public static class MainForm
+    {
+        private static readonly Lazy<Form1> form = new Lazy<Form1>(Create);
+
+        public static Form1 Get()
+        {
+            return form.Value;
+        }
+
+        public static T Field<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Get());
+        }
+
+        public static object Call(string name, params object[] args)
+        {
+            return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(Get(), args);
+        }
+
+        private static Form1 Create()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "PMACStatMainForm");
+            Directory.CreateDirectory(folder);
+            Environment.CurrentDirectory = folder;
+            // Speeds for indexes 0..25: the maximum at 23 and the orient offset at 25.
+            File.WriteAllLines("C:\\PT7\\Config\\SpindleCalibration.cal",
+                Enumerable.Range(0, 26).Select(i => (i == 25 ? 4096 : i * 350).ToString()));
+            return new Form1();
+        }
+    }
+
+    [Collection("PMACSupport")]
+    public class MainFormTests
+    {
+        [Fact]
+        public void StartsConnectedToTheController()
+        {
+            Form1 form = MainForm.Get();
+            Assert.True(PMACSupport.IsAlive);
+            Assert.Equal("Connected", MainForm.Field<System.Windows.Forms.ToolStripStatusLabel>("toolStripConnect").Text);
+            Assert.Equal("Maximum 8050 rpm", MainForm.Field<System.Windows.Forms.Label>("lMaxRPM").Text);
+        }
+    }
+}
