@@ -347,7 +347,7 @@ namespace PCOMMSERVERLib
                 {
                     m_Position[motor] = 0.0;
                 }
-                else if (!Regex.IsMatch(rest, @"^(J[+\-/]|HM|O-?\d+(\.\d*)?|K|A)?$"))
+                else if (!Regex.IsMatch(rest, @"^(J[+\-/]|J:\*|HM|O-?\d+(\.\d*)?|K|A)?$"))
                 {
                     return ErrorReply;
                 }

@@ -4,6 +4,10 @@ using System.Linq;
 using System.Reflection;
 using Xunit;
 
+// The settings file path, the working folder and the controller link are static and shared by
+// the library and program tests, so the collections run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace PMACStat.Tests
 {
     /// <summary>

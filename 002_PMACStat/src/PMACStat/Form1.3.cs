@@ -460,6 +460,7 @@ namespace PMACStat
                     short i = (short)e.KeyData;
                     i &= 31;
                     string str1 = string.Format("ctrl-{0}", ((char)(int)e.KeyCode).ToString());
+                    m_cmdstr = str1;
                     PMACSupport.GetControlResponse(i, out s2);
                     ShowInResponseBox(s2, n2);
                 }

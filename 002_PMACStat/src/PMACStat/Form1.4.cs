@@ -385,8 +385,18 @@ namespace PMACStat
             IOCopyDisabled = true;
         }
 
+        /// <summary>
+        /// DoIO calls this from the worker thread, so it calls itself again on the UI thread
+        /// through Invoke, where the LEDs and buttons may be changed.
+        /// </summary>
         private void UpdateIOIndicators()
         {
+            if (tabControl1.InvokeRequired)
+            {
+                tabControl1.Invoke(new MethodInvoker(UpdateIOIndicators));
+                return;
+            }
+
             if (IsRotaryBufferOpen() || !PMACSupport.IsAlive)
             {
                 return;
@@ -491,13 +501,18 @@ namespace PMACStat
             {
                 return 0.0;
             }
-            // After the loop, i is the first table index whose speed is at least rpm. Because of
-            // the check at 451, i is at least 1, so reading [i - 1] below stays in range.
+            // After the loop, i is the first table index whose speed is at least rpm, or the entry
+            // past the maximum for a faster rpm. Because of the check above, i is at least 1, so
+            // reading [i - 1] below stays in range.
             while (rpm > m_CalibratedSpindleSpeeds[i])
             {
                 if (i < (m_SpindleMaxIndex + 1))
                 {
                     i++;
+                }
+                else
+                {
+                    break;
                 }
             }
 
@@ -526,8 +541,9 @@ namespace PMACStat
         }
 
         /// <summary>
-        /// Converts a percent back to rpm by interpolating inside the calibration table. Percent
-        /// values of 10 and above use 10% steps, and values below 10 use 2% steps.
+        /// Converts a percent back to rpm by interpolating inside the calibration table, the
+        /// reverse of GetSpindlePercentFrom. Percent values of 10 and above use 10% steps, values
+        /// from 2 to 10 use 2% steps, and values below 2 use 0.2% steps.
         /// </summary>
         public double GetSpindleRPMFrom(float percent)
         {
@@ -536,19 +552,28 @@ namespace PMACStat
             if (percent >= 10.0)
             {
                 // Picks the table entry and the fraction of the step. For example, percent 25
-                // gives i = 7 and fraction 0.5, which is halfway between entries 6 and 7. Percent
-                // 100 gives i = 15 and fraction 0, which is entry 14.
-                int i = (int)((percent / 10.0)) + 5;
-                percent = (percent / 10.0f) - i + 5;
+                // gives i = 16 and fraction 0.5, which is halfway between entries 15 and 16.
+                // Percent 100 gives i = 24 and fraction 0, which is entry 23.
+                int i = (int)((percent / 10.0)) + 14;
+                percent = (percent / 10.0f) - i + 14;
+                return_val = (m_CalibratedSpindleSpeeds[i] - m_CalibratedSpindleSpeeds[i - 1]) * percent;
+                return_val += m_CalibratedSpindleSpeeds[i - 1];
+            }
+            else if (percent >= 2.0)
+            {
+                // For example, percent 5 gives i = 12 and fraction 0.5, which is halfway between
+                // entries 11 and 12. Percent 2 gives entry 10.
+                int i = (int)((percent / 2.0)) + 10;
+                percent = (percent / 2.0f) - i + 10;
                 return_val = (m_CalibratedSpindleSpeeds[i] - m_CalibratedSpindleSpeeds[i - 1]) * percent;
                 return_val += m_CalibratedSpindleSpeeds[i - 1];
             }
             else
             {
-                // For example, percent 5 gives i = 3 and fraction 0.5, which is halfway between
-                // entries 2 and 3. Percent 0 gives entry 0.
-                int i = (int)((percent / 2.0)) + 1;
-                percent = (percent / 2.0f) - i + 1;
+                // Steps of 0.2%: percent 0.5 gives i = 3 and fraction 0.5, which is halfway
+                // between entries 2 and 3. Percent 0 gives entry 0.
+                int i = (int)((percent / 0.2)) + 1;
+                percent = (percent / 0.2f) - i + 1;
                 return_val = (m_CalibratedSpindleSpeeds[i] - m_CalibratedSpindleSpeeds[i - 1]) * percent;
                 return_val += m_CalibratedSpindleSpeeds[i - 1];
             }

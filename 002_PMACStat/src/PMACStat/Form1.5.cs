@@ -805,12 +805,13 @@ namespace PMACStat
 		{
 			// The button cycles Start to Continue to Stop: the first click starts the thread,
 			// which waits while m_SpindleCurrentWaitToContinue is true; the second releases it;
-			// the third aborts.
+			// the third aborts. A calibration thread that has ended counts as none, so Start works
+			// again after a finished speed or current calibration.
 			if (CalibrateThread != null && butCalibrateSpindleCurrent.Text.Equals("Stop"))
 			{
 				AbortCalibrateThread();
 			}
-			else if (CalibrateThread == null)
+			else if (CalibrateThread == null || !CalibrateThread.IsAlive)
 			{
 				CalibrateThread = new Thread(CalibrateSpindleCurrent);
 				CalibrateThread.Start();

@@ -561,6 +561,7 @@ namespace PMACStat {
             this.RunStatusList.Location = new System.Drawing.Point(542, 193);
             this.RunStatusList.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.RunStatusList.Name = "RunStatusList";
+            this.RunStatusList.ForeColor = System.Drawing.SystemColors.WindowText;
             this.RunStatusList.Size = new System.Drawing.Size(218, 160);
             this.RunStatusList.TabIndex = 22;
             // 
@@ -626,6 +627,7 @@ namespace PMACStat {
             this.BackupItemsListBox.Location = new System.Drawing.Point(127, 186);
             this.BackupItemsListBox.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.BackupItemsListBox.Name = "BackupItemsListBox";
+            this.BackupItemsListBox.ForeColor = System.Drawing.SystemColors.WindowText;
             this.BackupItemsListBox.Size = new System.Drawing.Size(153, 64);
             this.BackupItemsListBox.TabIndex = 18;
             // 
@@ -659,6 +661,7 @@ namespace PMACStat {
             this.OutputListBox.Location = new System.Drawing.Point(8, 258);
             this.OutputListBox.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.OutputListBox.Name = "OutputListBox";
+            this.OutputListBox.ForeColor = System.Drawing.SystemColors.WindowText;
             this.OutputListBox.Size = new System.Drawing.Size(356, 95);
             this.OutputListBox.TabIndex = 15;
             // 
@@ -681,6 +684,7 @@ namespace PMACStat {
             this.StatusListBox.Location = new System.Drawing.Point(447, 39);
             this.StatusListBox.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.StatusListBox.Name = "StatusListBox";
+            this.StatusListBox.ForeColor = System.Drawing.SystemColors.WindowText;
             this.StatusListBox.Size = new System.Drawing.Size(313, 95);
             this.StatusListBox.TabIndex = 13;
             // 
@@ -717,6 +721,7 @@ namespace PMACStat {
             this.ResponseLBox.Location = new System.Drawing.Point(8, 39);
             this.ResponseLBox.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.ResponseLBox.Name = "ResponseLBox";
+            this.ResponseLBox.ForeColor = System.Drawing.SystemColors.WindowText;
             this.ResponseLBox.Size = new System.Drawing.Size(433, 95);
             this.ResponseLBox.TabIndex = 1;
             // 
@@ -726,6 +731,7 @@ namespace PMACStat {
             this.CommandBox.Location = new System.Drawing.Point(8, 13);
             this.CommandBox.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CommandBox.Name = "CommandBox";
+            this.CommandBox.ForeColor = System.Drawing.SystemColors.WindowText;
             this.CommandBox.Size = new System.Drawing.Size(433, 20);
             this.CommandBox.TabIndex = 0;
             this.CommandBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CommandBox_KeyDown);

@@ -499,7 +499,7 @@ namespace PMACStat
 
         // Program 8 line labels of the tool-change steps ("B8.000" + number + "R")
         private int bRotateCarousel = 20;
-        private int bMoveZAxisToUnclamped = 21;
+        private int bMoveZAxisToUnclamped = 41;
         private int bRotateCarouselOneCW = 23;
         private short bRotateCarouselOneCCW = 24;
         private int bMoveToolChangerIn = 30;

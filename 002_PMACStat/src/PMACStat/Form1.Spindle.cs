@@ -865,6 +865,14 @@ public partial class Form1 : Form
     }
     if (m_SoftLimitsOn == true)
     {
+      // A zero in Ixx13 and Ixx14 turns the limits off (CheckSoftLimits reads them so); the saved
+      // values stay for RestoreSoftLimits.
+      for (int i = 0; i < 3; i++)
+      {
+        PMACSupport.GetResponse("I" + (i * 2 + 1) + "13=0");
+        PMACSupport.GetResponse("I" + (i * 2 + 1) + "14=0");
+      }
+      m_SoftLimitsOn = false;
       butSetSoftLimits.Text = "Turn Soft Limits On";
     }
     else
