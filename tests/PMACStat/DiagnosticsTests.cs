@@ -14,7 +14,6 @@ namespace PMACStat.Tests
     [Collection("PMACSupport")]
     public class DiagnosticsTests
     {
-        private readonly Form1 form = MainForm.Get();
         private readonly CGather gather = MainForm.Field<CGather>("Gather");
 
         [Fact]

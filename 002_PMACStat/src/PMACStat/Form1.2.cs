@@ -194,6 +194,14 @@ namespace PMACStat
 
 		private void UpdateSpindleIndicators()
 		{
+			// The calibration threads call this through ChangeSpindleSpeed, so it calls itself
+			// again on the UI thread, where the LEDs may be changed.
+			if (InvokeRequired)
+			{
+				Invoke(new MethodInvoker(UpdateSpindleIndicators));
+				return;
+			}
+
 			if (IsRotaryBufferOpen() || !PMACSupport.IsAlive)
 				return;
 

@@ -132,7 +132,7 @@ public partial class Form1 : Form
 
     string m505;
     string s = "";
-    int Count = 1;
+    int Count = 0;
     int SleepTime = 3;
     int LoopIterations = 50;
 
@@ -187,8 +187,8 @@ public partial class Form1 : Form
 		  // m_SpindleMotor is 1-based, hence the -1.
 		  spindle.RPM = spindle.RPM + (int)(DROData.m_MotorVel[m_SpindleMotor-1] * 60E3 / PMACSupport.EncRes[m_SpindleMotor - 1]);
 
-		  // Count starts at 1 and is bumped once per pass, so after 51 passes it is 52. All three
-		  // averages below divide by that.
+		  // Count starts at 0 and is bumped once per pass, so after 51 passes it is 51, the number
+		  // of samples. All three averages below divide by that.
 		  Count++;
 		  System.Threading.Thread.Sleep(SleepTime);
 	  }
