@@ -52,8 +52,9 @@ public class LBButtonTests : TempIniTest
     {
         ToolStripTextBox box = (ToolStripTextBox)((ToolStripMenuItem)MenuItem(b, "Set M-Variable")).DropDownItems[0];
         box.Text = text;
-        typeof(ToolStripControlHost).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
-            .Invoke(box, new object[] { new KeyPressEventArgs((char)13) });
+        // Enter as Mono's menu hands it on: only its release reaches the box.
+        typeof(ToolStripControlHost).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
     }
 
     [Fact]

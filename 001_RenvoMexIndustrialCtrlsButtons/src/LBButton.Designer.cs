@@ -110,6 +110,7 @@ public partial class LBButton : System.Windows.Forms.Control
       this.toolStripTextBox1.Size = new System.Drawing.Size(40, 21);
       this.toolStripTextBox1.ToolTipText = "Type the current M-Variable assigned to this I/O port";
       this.toolStripTextBox1.KeyPress += new KeyPressEventHandler(toolStripTextBox1_KeyPress);
+      this.toolStripTextBox1.KeyUp += new KeyEventHandler(toolStripTextBox1_KeyUp);
       
 	    // 
       // LBButton

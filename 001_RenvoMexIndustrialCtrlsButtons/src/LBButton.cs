@@ -798,6 +798,16 @@ public partial class LBButton : System.Windows.Forms.Control
     }
   }
 
+  private void toolStripTextBox1_KeyUp(object sender, KeyEventArgs e)
+  {
+    // Under Mono the menu takes the Enter key press itself and only its release reaches the
+    // box, so the release commits the value as well. Committing twice stores the same value.
+    if (e.KeyCode == Keys.Return)
+    {
+        toolStripTextBox1_KeyPress(sender, new KeyPressEventArgs((char)13));
+    }
+  }
+
   #endregion
   }
 }
