@@ -116,8 +116,8 @@ namespace PMACStat.Tests
             MainForm.Field<TextBox>("textBox12").Text = "100";
             MainForm.Call("textBox_KeyDown", gain, new KeyEventArgs(Keys.Return));
 
-            Assert.Equal("4\r", Reply("I131"));
-            Assert.Equal("43.35\r", Reply("I116"));
+            Assert.Equal("4\r", MainForm.Reply("I131"));
+            Assert.Equal("43.35\r", MainForm.Reply("I116"));
             Assert.Equal("100", MainForm.Field<TextBox>("textBox12").Text);
         }
 
@@ -129,8 +129,8 @@ namespace PMACStat.Tests
             MainForm.Field<CheckBox>("cbContinueOnDP").Checked = true;
             MainForm.Field<CheckBox>("M7324OTDisable").Checked = true;
             MainForm.Call("cbOvertravelDis_Click", null, EventArgs.Empty);
-            string ix24 = Reply("I124");
-            string m7324 = Reply("M7324");
+            string ix24 = MainForm.Reply("I124");
+            string m7324 = MainForm.Reply("M7324");
             MainForm.Field<CheckBox>("cbOvertravelDis").Checked = false;
             MainForm.Field<CheckBox>("cbContinueOnDP").Checked = false;
             MainForm.Field<CheckBox>("M7324OTDisable").Checked = false;
@@ -138,7 +138,7 @@ namespace PMACStat.Tests
 
             Assert.Equal("$124001\r", ix24);
             Assert.Equal("1\r", m7324);
-            Assert.Equal("$100001\r", Reply("I124"));
+            Assert.Equal("$100001\r", MainForm.Reply("I124"));
         }
 
         [Fact]
@@ -191,12 +191,6 @@ namespace PMACStat.Tests
         private static object[] Responses()
         {
             return MainForm.Field<ListBox>("ResponseLBox").Items.Cast<object>().ToArray();
-        }
-
-        private static string Reply(string command)
-        {
-            PMACSupport.GetResponse(command, out string reply);
-            return reply;
         }
 
         /// <summary>

@@ -30,11 +30,11 @@ namespace PMACStat.Tests
                 Assert.True(start.Enabled && !stop.Enabled);
                 MainForm.Call("butGatherStart_Click", null, EventArgs.Empty);
                 Assert.True(!start.Enabled && stop.Enabled);
-                WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Gather);
+                MainForm.WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Gather);
                 Thread.Sleep(50);
                 MainForm.Call("butGatherStop_Click", null, EventArgs.Empty);
                 Assert.True(start.Enabled && !stop.Enabled);
-                WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Start);
+                MainForm.WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Start);
                 MainForm.Call("timer1_Tick", null, EventArgs.Empty);
             });
             PMACSupport.GetResponse("#3J=0");
@@ -53,11 +53,11 @@ namespace PMACStat.Tests
                 Assert.False(MainForm.Field<Button>("butGatherStart").Enabled || MainForm.Field<Button>("butGatherStop").Enabled);
                 SetDpr(DPRAM.RunModeOffset, 1);
                 SetDpr(DPRAM.StopContinueOffset, 1);
-                WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Gather);
+                MainForm.WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Gather);
                 Assert.True(gather.Gathering);
 
                 SetDpr(DPRAM.StopContinueOffset, 0);
-                WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Start);
+                MainForm.WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Start);
                 Assert.False(gather.Gathering);
                 SetDpr(DPRAM.RunModeOffset, 0);
             });
@@ -95,10 +95,10 @@ namespace PMACStat.Tests
             CGatherRingBuffer buffer = gather.GatherRingBuffer;
             int first = buffer.m_addat;
             MainForm.Call("butGatherStart_Click", null, EventArgs.Empty);
-            WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Gather);
+            MainForm.WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Gather);
             Thread.Sleep(30);
             MainForm.Call("butGatherStop_Click", null, EventArgs.Empty);
-            WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Start);
+            MainForm.WaitFor(() => gather.IsOKToPlot == CGather.GatherPlotMode.Start);
             MainForm.Call("timer1_Tick", null, EventArgs.Empty);
             return (buffer.m_addat - first) & buffer.NumRecs;
         }
@@ -139,20 +139,6 @@ namespace PMACStat.Tests
         private static void SetDpr(int offset, short value)
         {
             PMACSupport.DPRSetShort(offset, value, out bool ok);
-        }
-
-        /// <summary>
-        /// Waits for the gather thread, pumping messages so its calls into the plot can run.
-        /// </summary>
-        private static void WaitFor(Func<bool> done)
-        {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(sw.ElapsedMilliseconds < 5000, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(5);
-            }
         }
     }
 }

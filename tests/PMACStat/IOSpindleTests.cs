@@ -62,10 +62,10 @@ namespace PMACStat.Tests
         {
             Button(7315).Action = LBButton.ButtonAction.Toggled;
             Button(7315).State = LBButton.ButtonState.Normal;
-            string[] toggled = Sent(() => { Mouse(Button(7315), "OnMouseDown"); Mouse(Button(7315), "OnMouseUp"); Mouse(Button(7315), "OnMouseDown"); });
-            string[] momentary = Sent(() => { Mouse(Button(7325), "OnMouseDown"); Mouse(Button(7325), "OnMouseUp"); });
+            string[] toggled = MainForm.Sent(() => { Mouse(Button(7315), "OnMouseDown"); Mouse(Button(7315), "OnMouseUp"); Mouse(Button(7315), "OnMouseDown"); });
+            string[] momentary = MainForm.Sent(() => { Mouse(Button(7325), "OnMouseDown"); Mouse(Button(7325), "OnMouseUp"); });
             Button(7307).State = LBButton.ButtonState.Normal;
-            string[] doorLock = Sent(() => Mouse(Button(7307), "OnMouseDown"));
+            string[] doorLock = MainForm.Sent(() => Mouse(Button(7307), "OnMouseDown"));
             Mouse(Button(7307), "OnMouseDown");
 
             Assert.Equal(new[] { "M7315=1", "M7315=0" }, toggled);
@@ -87,7 +87,7 @@ namespace PMACStat.Tests
             box.Text = "";
 
             MainForm.Call("InitIOIndicators");
-            string[] sent = Sent(() => Mouse(b, "OnMouseDown"));
+            string[] sent = MainForm.Sent(() => Mouse(b, "OnMouseDown"));
             Mouse(b, "OnMouseUp");
 
             Assert.Equal(LBButton.ButtonAction.Momentary, b.Action);
@@ -98,12 +98,12 @@ namespace PMACStat.Tests
         [Fact]
         public void DriveFaultButtonsAndTheResetOfAFaultedDrive()
         {
-            string[] disable = Sent(() => MainForm.Call("butKillMotors_Click", null, EventArgs.Empty));
-            string[] enable = Sent(() => MainForm.Call("butEnableMotors_Click", null, EventArgs.Empty));
+            string[] disable = MainForm.Sent(() => MainForm.Call("butKillMotors_Click", null, EventArgs.Empty));
+            string[] enable = MainForm.Sent(() => MainForm.Call("butEnableMotors_Click", null, EventArgs.Empty));
             PMACSupport.GetResponse("M7532=0");
-            string[] healthy = Sent(() => MainForm.Call("lbButtonYReset_Click", null, EventArgs.Empty));
+            string[] healthy = MainForm.Sent(() => MainForm.Call("lbButtonYReset_Click", null, EventArgs.Empty));
             PMACSupport.GetResponse("M7531=1");
-            string[] reset = Sent(() => MainForm.Call("lbButtonXReset_Click", null, EventArgs.Empty));
+            string[] reset = MainForm.Sent(() => MainForm.Call("lbButtonXReset_Click", null, EventArgs.Empty));
             PMACSupport.GetResponse("M7531=0");
 
             Assert.Equal(new[] { "^K" }, disable);
@@ -116,13 +116,13 @@ namespace PMACStat.Tests
         public void FwdRevAndStopSwitchTheSpindleOutputsAndLeds()
         {
             MainForm.Field<int[]>("m_InValue")[6] = 0;
-            string[] fwd = Sent(() => MainForm.Call("butSpinFwd_Click", null, EventArgs.Empty));
+            string[] fwd = MainForm.Sent(() => MainForm.Call("butSpinFwd_Click", null, EventArgs.Empty));
             MainForm.Call("UpdateSpindleIndicators");
             LBLed.LedState fwdLed = MainForm.Field<LBLed>("lbLedSpinFwd").State;
-            string[] rev = Sent(() => MainForm.Call("butSpinRev_Click", null, EventArgs.Empty));
+            string[] rev = MainForm.Sent(() => MainForm.Call("butSpinRev_Click", null, EventArgs.Empty));
             MainForm.Call("UpdateSpindleIndicators");
             LBLed.LedState revLed = MainForm.Field<LBLed>("lbLedSpinRev").State;
-            string[] stop = Sent(() => MainForm.Call("butSpinStop_Click", null, EventArgs.Empty));
+            string[] stop = MainForm.Sent(() => MainForm.Call("butSpinStop_Click", null, EventArgs.Empty));
             MainForm.Call("UpdateSpindleIndicators");
 
             Assert.Equal(new[] { "M7325=0", "M7326=0", "M7325=1" }, fwd);
@@ -142,11 +142,11 @@ namespace PMACStat.Tests
             SetField("m_spindle_rpm_or_percent", true);
             TextBox box = MainForm.Field<TextBox>("tbSpinSpeed");
             box.Text = "5600";
-            string[] typed = Sent(() => MainForm.Call("tbSpinSpeed_KeyDown", box, new KeyEventArgs(Keys.Enter)));
+            string[] typed = MainForm.Sent(() => MainForm.Call("tbSpinSpeed_KeyDown", box, new KeyEventArgs(Keys.Enter)));
             string shown = box.Text;
             LBKnob knob = MainForm.Field<LBKnob>("lbSpinSpeed");
-            string[] turned = Sent(() => knob.Value = 1750);
-            string[] zeroed = Sent(() => typeof(LBKnob).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+            string[] turned = MainForm.Sent(() => knob.Value = 1750);
+            string[] zeroed = MainForm.Sent(() => typeof(LBKnob).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(knob, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0) }));
 
             // 5600 rpm is calibration entry 16, 30 % of the output range; 1750 rpm is entry 5, 1 %.
@@ -179,8 +179,8 @@ namespace PMACStat.Tests
         [Fact]
         public void OrientButtonAndSetOffset()
         {
-            string[] held = Sent(() => MainForm.Call("lbOrientButton_ButtonChangeState", "M", LBButton.ButtonState.Pressed));
-            string[] released = Sent(() => MainForm.Call("lbOrientButton_ButtonChangeState", "M", LBButton.ButtonState.Normal));
+            string[] held = MainForm.Sent(() => MainForm.Call("lbOrientButton_ButtonChangeState", "M", LBButton.ButtonState.Pressed));
+            string[] released = MainForm.Sent(() => MainForm.Call("lbOrientButton_ButtonChangeState", "M", LBButton.ButtonState.Normal));
             Label position = MainForm.Field<Label>("PosOrient");
             position.Text = "-120";
             MainForm.Call("butSetOrient_Click", null, EventArgs.Empty);
@@ -229,7 +229,7 @@ namespace PMACStat.Tests
                 Form1.m_SpindleCurrent[i] = step;
             }
             MainForm.Field<TextBox>("tbSpindleCurrentValue").Text = "12.5";
-            string[] sent = Sent(() => form.SaveSpindleCurrent());
+            string[] sent = MainForm.Sent(() => form.SaveSpindleCurrent());
 
             Assert.Equal(1500, step.M505Average);
             Assert.Equal("P8110=120", sent[0]);
@@ -259,25 +259,6 @@ namespace PMACStat.Tests
         {
             typeof(Control).GetMethod(what, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(b, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-        }
-
-        /// <summary>
-        /// Runs the action and returns the commands the stand-in controller printed meanwhile.
-        /// </summary>
-        private static string[] Sent(Action action)
-        {
-            TextWriter console = Console.Out;
-            StringWriter sent = new StringWriter();
-            Console.SetOut(sent);
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return sent.ToString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Replace("PMAC0> ", "")).ToArray();
         }
     }
 }

@@ -20,7 +20,7 @@ namespace PMACStat.Tests
         [Fact]
         public void HoldingMinusJogsTheChosenAxisAndLettingGoStopsIt()
         {
-            string[] sent = Sent(() =>
+            string[] sent = MainForm.Sent(() =>
             {
                 MainForm.Call("rbYAxis_Click", null, EventArgs.Empty);
                 MainForm.Call("rbJogX10_Click", null, EventArgs.Empty);
@@ -42,7 +42,7 @@ namespace PMACStat.Tests
             CheckBox incremental = MainForm.Field<CheckBox>("cbJogIncrement");
             MainForm.Field<TextBox>("tbJogIncrement").Text = "0.5";
             incremental.Checked = true;
-            string[] sent = Sent(() =>
+            string[] sent = MainForm.Sent(() =>
             {
                 MainForm.Call("butJogPlus_MouseDown", null, null);
                 MainForm.Call("butJogPlus_MouseUp", null, null);
@@ -58,7 +58,7 @@ namespace PMACStat.Tests
             MainForm.Field<TextBox>("tbJogLocation").Text = "2048";
             MainForm.Call("butJogLocation_Click", null, EventArgs.Empty);
 
-            Assert.Equal("2048\r", Reply("#1P"));
+            Assert.Equal("2048\r", MainForm.Reply("#1P"));
             PMACSupport.GetResponse("#1J=0");
         }
 
@@ -66,14 +66,14 @@ namespace PMACStat.Tests
         public void HandwheelJogStartsTheJogPlcAndStopsIt()
         {
             Button button = MainForm.Field<Button>("butHWJogEnable");
-            string[] on = Sent(() => MainForm.Call("butHWJogEnable_Click", null, EventArgs.Empty));
+            string[] on = MainForm.Sent(() => MainForm.Call("butHWJogEnable_Click", null, EventArgs.Empty));
             Assert.Equal("Handwheel Jog Is ON ", button.Text);
             Assert.Equal("enable plc 5", on.Last());
-            Assert.Equal("1\r", Reply("P4600"));
+            Assert.Equal("1\r", MainForm.Reply("P4600"));
 
             MainForm.Call("butHWJogEnable_Click", null, EventArgs.Empty);
             Assert.Equal("Handwheel Jog Is OFF", button.Text);
-            Assert.Equal("0\r", Reply("P4600"));
+            Assert.Equal("0\r", MainForm.Reply("P4600"));
         }
 
         /// <summary>
@@ -85,10 +85,10 @@ namespace PMACStat.Tests
         public void HomeAllSetsTheAxisMaskThenStartsTheHomePlc(bool exclude4th, string mask)
         {
             MainForm.Field<CheckBox>("cbExclude4thAxis").Checked = exclude4th;
-            string[] sent = Sent(() => MainForm.Call("butHomeAll_Click", null, EventArgs.Empty));
+            string[] sent = MainForm.Sent(() => MainForm.Call("butHomeAll_Click", null, EventArgs.Empty));
             MainForm.Field<CheckBox>("cbExclude4thAxis").Checked = false;
 
-            Assert.Equal(mask, Reply("M4013"));
+            Assert.Equal(mask, MainForm.Reply("M4013"));
             Assert.Equal("enable plc 4", sent.Last());
         }
 
@@ -97,13 +97,13 @@ namespace PMACStat.Tests
         {
             ComboBox tool = MainForm.Field<ComboBox>("cbTCNum");
             tool.SelectedItem = "3";
-            string[] rotate = Sent(() => MainForm.Call("butGoTo_Click", null, EventArgs.Empty));
+            string[] rotate = MainForm.Sent(() => MainForm.Call("butGoTo_Click", null, EventArgs.Empty));
             tool.SelectedItem = null;
             Assert.Equal(new[] { "M4010=3", "a", "B8.00020R" }, rotate);
 
             // The step after Z Unclamped waits for state 70 in the state word.
             PMACSupport.DPRSetShort(36, 70, out bool ok);
-            string[] unclamp = Sent(() => MainForm.Call("butZUCPos_Click", null, EventArgs.Empty));
+            string[] unclamp = MainForm.Sent(() => MainForm.Call("butZUCPos_Click", null, EventArgs.Empty));
             PMACSupport.DPRSetShort(36, 0, out ok);
             Assert.Equal(new[] { "a", "B8.00041R", "B8.00035R" }, unclamp);
         }
@@ -129,7 +129,7 @@ namespace PMACStat.Tests
 
                 MainForm.Call("butSetSoftLimits_Click", null, EventArgs.Empty);
                 Assert.True(form.CheckSoftLimits());
-                Assert.Equal("-4000\r", Reply("I314"));
+                Assert.Equal("-4000\r", MainForm.Reply("I314"));
             }
             finally
             {
@@ -150,7 +150,7 @@ namespace PMACStat.Tests
             CheckBox spindle = MainForm.Field<CheckBox>("cbCaptureFlagS");
             x.Checked = true;
             spindle.Checked = true;
-            string mask = Reply("Q6020");
+            string mask = MainForm.Reply("Q6020");
             x.Checked = false;
             spindle.Checked = false;
 
@@ -160,7 +160,7 @@ namespace PMACStat.Tests
         [Fact]
         public void AbortStopsTheMotorsAndRestartsTheCheckPlc()
         {
-            string[] sent = Sent(() => MainForm.Call("butAbort_Click", null, EventArgs.Empty));
+            string[] sent = MainForm.Sent(() => MainForm.Call("butAbort_Click", null, EventArgs.Empty));
 
             Assert.Equal(new[] { "^A", "^K" }, sent.Where(c => c.StartsWith("^")));
             Assert.Equal("ena plc 6", sent.Last());
@@ -171,16 +171,18 @@ namespace PMACStat.Tests
         {
             Label x = MainForm.Field<Label>("BIGX");
             Label feed = MainForm.Field<Label>("FeedratePct");
+            Label rate = MainForm.Field<Label>("Feedrate");
             PMACSupport.GetResponse("#1J=10240");
             PMACSupport.GetResponse("%50");
+            PMACSupport.GetResponse("I5189=12.5");
             MainForm.Call("timer1_Tick", null, EventArgs.Empty);
             MainForm.Call("StartDROThread");
             try
             {
-                WaitFor(() => x.Text == "0.3937" && feed.Text == "50.0%");
+                MainForm.WaitFor(() => x.Text == "0.3937" && feed.Text == "50.0%" && rate.Text == "12.50");
                 Assert.Equal("10240", MainForm.Field<Label>("Pos1").Text);
                 MainForm.Call("InchMetricButton_Click", null, EventArgs.Empty);
-                WaitFor(() => x.Text == "10.000");
+                MainForm.WaitFor(() => x.Text == "10.000");
                 Assert.Equal("Metric", MainForm.Field<Button>("InchMetricButton").Text);
             }
             finally
@@ -192,45 +194,6 @@ namespace PMACStat.Tests
                 }
                 PMACSupport.GetResponse("#1J=0");
                 PMACSupport.GetResponse("%100");
-            }
-        }
-
-        /// <summary>
-        /// Runs the action and returns the commands the stand-in controller printed meanwhile.
-        /// </summary>
-        private static string[] Sent(Action action)
-        {
-            TextWriter console = Console.Out;
-            StringWriter sent = new StringWriter();
-            Console.SetOut(sent);
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
-            return sent.ToString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Replace("PMAC0> ", "")).ToArray();
-        }
-
-        private static string Reply(string command)
-        {
-            PMACSupport.GetResponse(command, out string reply);
-            return reply;
-        }
-
-        /// <summary>
-        /// Waits for the readout thread, pumping messages so its calls into the labels can run.
-        /// </summary>
-        private static void WaitFor(Func<bool> done)
-        {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(sw.ElapsedMilliseconds < 5000, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(5);
             }
         }
     }

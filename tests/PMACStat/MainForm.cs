@@ -1,7 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 // The settings file path, the working folder and the controller link are static and shared by
@@ -32,6 +35,45 @@ namespace PMACStat.Tests
         public static object Call(string name, params object[] args)
         {
             return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(Get(), args);
+        }
+
+        /// <summary>
+        /// Runs the action and returns the commands the stand-in controller printed meanwhile.
+        /// </summary>
+        public static string[] Sent(Action action)
+        {
+            TextWriter console = Console.Out;
+            StringWriter sent = new StringWriter();
+            Console.SetOut(sent);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return sent.ToString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Replace("PMAC0> ", "")).ToArray();
+        }
+
+        public static string Reply(string command)
+        {
+            PMACSupport.GetResponse(command, out string reply);
+            return reply;
+        }
+
+        /// <summary>
+        /// Waits for a worker thread, pumping messages so its calls into the form can run.
+        /// </summary>
+        public static void WaitFor(Func<bool> done)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(sw.ElapsedMilliseconds < 5000, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
         }
 
         private static Form1 Create()

@@ -107,7 +107,7 @@ namespace PMACStat
 				else
 				{
 					RotBuff.Text = string.Format("{0:D0}", DROData.m_RotaryBuffer);
-					Feedrate.Text = string.Format ("", DROData.m_Feedrate);
+					Feedrate.Text = string.Format ("{0:0.00}", DROData.m_Feedrate);
 				}
 				// A negative queue value shows as "NB" instead of a number.
 				if (DROData.m_RotaryQueue < 0)
