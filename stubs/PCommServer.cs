@@ -2,7 +2,9 @@
 // controller behind it, neither of which can be had here. It is a controller with no motion:
 // it keeps I, M, P and Q variables, one position per motor, program buffers and a block of
 // dual-port RAM words, answers the commands PMACStat sends in the controller's reply format,
-// and prints each command it receives to standard output so a run can be followed.
+// and prints each command it receives to standard output so a run can be followed. SAVE (and
+// FSAVE) writes its I, P and Q variables to PMAC.sav in the working folder, and opening the
+// device loads that file when it is there, as a controller loads what it saved when it starts.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -65,6 +67,7 @@ namespace PCOMMSERVERLib
 
         private const int MotorCount = 8;
         private const string ErrorReply = "\aERR003\r";
+        private const string SaveFile = "PMAC.sav";
 
         private bool m_Open;
         private bool m_Downloading;
@@ -92,6 +95,18 @@ namespace PCOMMSERVERLib
         public void Open(int device, out bool success)
         {
             m_Open = success = device == 0;
+            if (m_Open && File.Exists(SaveFile))
+            {
+                foreach (string line in File.ReadAllLines(SaveFile))
+                {
+                    Match m = Regex.Match(line, @"^([IPQ])(\d+)=(\S+)$");
+                    double value;
+                    if (m.Success && TryValue(m.Groups[3].Value, out value))
+                    {
+                        m_Vars[m.Groups[1].Value[0]][int.Parse(m.Groups[2].Value)] = value;
+                    }
+                }
+            }
         }
 
         public void Close(int device)
@@ -255,7 +270,7 @@ namespace PCOMMSERVERLib
         /// <summary>
         /// Runs one command line and returns the controller's reply: values end with CR, an
         /// unknown command answers BEL ERR003 CR, everything else answers nothing. While a buffer
-        /// is open, everything but queries, PR, % and CLOSE is stored in it.
+        /// is open, everything but queries, PR, PE, % and CLOSE is stored in it.
         /// </summary>
         private string Execute(string command)
         {
@@ -311,7 +326,7 @@ namespace PCOMMSERVERLib
                 }
                 return Format(m.Groups[2].Value == "P" ? m_Position[motor] : 0.0) + "\r";
             }
-            if (m_OpenBuffer != null)
+            if (m_OpenBuffer != null && cmd != "PE")
             {
                 m_Buffers[m_OpenBuffer].Add(command.Trim());
                 return "";
@@ -353,8 +368,17 @@ namespace PCOMMSERVERLib
                 }
                 return "";
             }
-            // Motion, PLC and save commands a controller with no motion simply takes.
-            if (Regex.IsMatch(cmd, @"^(M\d+->.*|(ENA|ENABLE|DIS|DISABLE)\s*PLC\s*[\d,]+|SAVE|FSAVE|(&\d+)?([ABHKQRS]|B\d+(\.\d+)?R?)|&\d+)$"))
+            if (cmd == "SAVE" || cmd == "FSAVE")
+            {
+                StringBuilder sb = new StringBuilder();
+                AppendVars(sb, 'I', 1);
+                AppendVars(sb, 'P', 1);
+                AppendVars(sb, 'Q', 1);
+                File.WriteAllText(SaveFile, sb.ToString());
+                return "";
+            }
+            // Motion and PLC commands a controller with no motion simply takes.
+            if (Regex.IsMatch(cmd, @"^(M\d+->.*|(ENA|ENABLE|DIS|DISABLE)\s*PLC\s*[\d,]+|(&\d+)?([ABHKQRS]|B\d+(\.\d+)?R?)|&\d+)$"))
             {
                 return "";
             }

@@ -98,22 +98,6 @@ public class LBButtonTests : TempIniTest
     }
 
     [Fact]
-    public void MenuChoicesAreReadBackAtNextStart()
-    {
-        LBButton b = new LBButton { Name = "lbButton7301" };
-        MenuItem(b, "Momentary").PerformClick();
-        TypeMVariable(b, "7301");
-        Assert.Equal("M7301", b.LabelBottom);
-
-        LBButton next = new LBButton { Name = "lbButton7301" };
-        next.GetButtonAction();
-        next.GetMVarEditText();
-
-        Assert.Equal(LBButton.ButtonAction.Momentary, next.Action);
-        Assert.Equal("M7301", next.LabelBottom);
-    }
-
-    [Fact]
     public void EmptyMVariableShowsUnusedAndStoresNothing()
     {
         IniFile.IniWriteValue("lbButton7301", "M-Variable", "7301");

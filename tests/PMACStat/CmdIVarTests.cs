@@ -40,14 +40,43 @@ namespace PMACStat.Tests
         }
 
         [Fact]
-        public void CtrlPShowsTheMotorPositionsUnderItsOwnName()
+        public void CtrlPShowsTheMotorPositionsAndRepeatStillGivesTheTypedCommand()
         {
             PMACSupport.GetResponse("#1J=2.5");
             Send("P3");
             MainForm.Call("CommandBox_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.P));
             PMACSupport.GetResponse("#1J=0");
+            MainForm.Call("CMDRepeat_Click", null, EventArgs.Empty);
 
-            Assert.Equal(new object[] { "ctrl-P", "> 2.5", "> 0" }, Responses().Take(3).ToArray());
+            Assert.Equal(new object[] { "P3", "> 2.5", "> 0" }, Responses().Take(3).ToArray());
+            Assert.Equal("P3", MainForm.Field<TextBox>("CommandBox").Text);
+        }
+
+        [Fact]
+        public void RejectedCommandShowsTheControllersErrorText()
+        {
+            Send("BOGUS");
+
+            Assert.Equal(new object[] { "BOGUS", ">ERROR: Data error or unrecognized command" }, Responses().Take(2).ToArray());
+        }
+
+        [Fact]
+        public void OpenRotShowsTheBufferOpenUntilCloseAndKeepsItsLines()
+        {
+            ToolStripStatusLabel rotary = MainForm.Field<ToolStripStatusLabel>("toolStripStatusLabel1");
+            CDroData dro = MainForm.Field<CDroData>("DROData");
+            MainForm.Call("timer1_Tick", null, EventArgs.Empty);
+            int lines = dro.m_RotaryBuffer;
+            Send("OPEN ROT");
+            Send("X1");
+            MainForm.Call("timer1_Tick", null, EventArgs.Empty);
+            string open = rotary.Text;
+            Send("CLOSE");
+            MainForm.Call("timer1_Tick", null, EventArgs.Empty);
+
+            Assert.Equal("Open", open);
+            Assert.Equal("Closed", rotary.Text);
+            Assert.Equal(lines + 1, dro.m_RotaryBuffer);
         }
 
         [Fact]
@@ -121,6 +150,23 @@ namespace PMACStat.Tests
             Assert.Equal("100", MainForm.Field<TextBox>("textBox12").Text);
         }
 
+        /// <summary>
+        /// Velocities are shown in units per minute and written back in the motor's own counts
+        /// (the spindle, motor 5, has 3072 a unit), so a write keeps the value read.
+        /// </summary>
+        [Fact]
+        public void EnterOnMotor5KeepsItsVelocityLimit()
+        {
+            PMACSupport.GetResponse("I516=30");
+            ComboBox motor = MainForm.Field<ComboBox>("cbMotorNumber");
+            motor.SelectedIndex = 4;
+            MainForm.Call("textBox_KeyDown", MainForm.Field<TextBox>("textBox21"), new KeyEventArgs(Keys.Return));
+            string velocity = MainForm.Reply("I516");
+            motor.SelectedIndex = 0;
+
+            Assert.Equal("30\r", velocity);
+        }
+
         [Fact]
         public void SafetySwitchesSetTheirBits()
         {
@@ -155,6 +201,7 @@ namespace PMACStat.Tests
             {
                 Console.SetOut(console);
             }
+            File.Delete("PMAC.sav");
             Assert.Equal("PMAC0> SAVE", sent.ToString().Trim());
         }
 
@@ -167,6 +214,30 @@ namespace PMACStat.Tests
 
             Assert.EndsWith(".ivr", file);
             Assert.Contains("I132=6", File.ReadAllLines(file));
+        }
+
+        [Fact]
+        public void UploadWritesTheTickedItemsToTheChosenFileAndShowsIt()
+        {
+            CheckedListBox items = MainForm.Field<CheckedListBox>("BackupItemsListBox");
+            string file = Path.Combine(Path.GetTempPath(), "PMACStatUpload.txt");
+            File.Delete(file);
+            PMACSupport.GetResponse("I133=7");
+            PMACSupport.GetResponse("P50=3");
+            items.SetItemChecked(3, true);
+            items.SetItemChecked(11, true);
+            string shownFile = ShownInNotepad(() => MainForm.Answer(() => MainForm.Call("Upload_Click", null, EventArgs.Empty), dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file;
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            }));
+            items.SetItemChecked(3, false);
+            items.SetItemChecked(11, false);
+            MainForm.Field<System.Windows.Forms.Timer>("timer1").Enabled = false;
+
+            Assert.Equal(file, shownFile);
+            Assert.Contains("I133=7", File.ReadAllLines(file));
+            Assert.Contains("P50=3", File.ReadAllLines(file));
         }
 
         [Fact]

@@ -177,6 +177,49 @@ namespace PMACStat.Tests
         }
 
         [Fact]
+        public void PercentModeRefusesMoreThan100()
+        {
+            SetField("m_SpindleOutputLimit", 32767);
+            SetField("m_SpindleOutputOffset", 0);
+            SetField("m_spindle_rpm_or_percent", false);
+            TextBox box = MainForm.Field<TextBox>("tbSpinSpeed");
+            box.Text = "150";
+            string[] over = MainForm.Sent(() => MainForm.Call("tbSpinSpeed_KeyDown", box, new KeyEventArgs(Keys.Enter)));
+            box.Text = "50";
+            string[] half = MainForm.Sent(() => MainForm.Call("tbSpinSpeed_KeyDown", box, new KeyEventArgs(Keys.Enter)));
+            SetField("m_spindle_rpm_or_percent", true);
+
+            Assert.DoesNotContain(over, c => c.StartsWith("M5"));
+            Assert.Equal(new[] { "M502=16383.5", "M552=16383.5" }, half.Where(c => c.StartsWith("M5")));
+        }
+
+        /// <summary>
+        /// The speed calibration steps the spindle through the table and writes the calibration
+        /// file from the velocities and the orient offset the controller reports (a controller
+        /// with no motion reports zero speeds).
+        /// </summary>
+        [Fact]
+        public void SpeedCalibrationWritesTheTableFromTheController()
+        {
+            string[] before = File.ReadAllLines(Form1.m_SpindleCalibrationPath);
+            PMACSupport.DPRSetShort(60, 1234, out bool ok);
+            try
+            {
+                MainForm.Call("butCalibrateSpindle_Click", null, EventArgs.Empty);
+                MainForm.WaitFor(() => !MainForm.Field<Thread>("CalibrateThread").IsAlive, 150000);
+            }
+            finally
+            {
+                PMACSupport.DPRSetShort(60, 0, out ok);
+            }
+            string[] saved = File.ReadAllLines(Form1.m_SpindleCalibrationPath);
+            File.WriteAllLines(Form1.m_SpindleCalibrationPath, before);
+            MainForm.Call("ReadSpindleCalibration");
+
+            Assert.Equal(Enumerable.Repeat("0", 24).Concat(new[] { "9000", "1234" }), saved);
+        }
+
+        [Fact]
         public void OrientButtonAndSetOffset()
         {
             string[] held = MainForm.Sent(() => MainForm.Call("lbOrientButton_ButtonChangeState", "M", LBButton.ButtonState.Pressed));

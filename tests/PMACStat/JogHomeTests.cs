@@ -108,32 +108,45 @@ namespace PMACStat.Tests
             Assert.Equal(new[] { "a", "B8.00041R", "B8.00035R" }, unclamp);
         }
 
+        /// <summary>
+        /// The X, Y and Z limits, saved on the controller, are read at a start and switched off
+        /// and back on; the spindle's (motor 5) stay zero.
+        /// </summary>
         [Fact]
-        public void SoftLimitsTurnOffAndBackOn()
+        public void SavedSoftLimitsOfXYZTurnOffAndBackOn()
         {
             Button button = MainForm.Field<Button>("butSetSoftLimits");
-            foreach (int motor in new[] { 1, 3, 5 })
+            foreach (int motor in new[] { 1, 2, 3 })
             {
-                PMACSupport.GetResponse("I" + motor + "13=4000");
+                PMACSupport.GetResponse("I" + motor + "13=" + motor * 1000);
                 PMACSupport.GetResponse("I" + motor + "14=-4000");
             }
+            MainForm.Call("butSaveDT_Click", null, EventArgs.Empty);
+            // What a restarted controller holds before it loads what was saved.
+            PMACSupport.GetResponse("I213=0");
+            MainForm.Call("RBClose_Click", null, EventArgs.Empty);
+            MainForm.Call("RBConnect_Click", null, EventArgs.Empty);
+            MainForm.Field<System.Windows.Forms.Timer>("timer1").Enabled = false;
             form.SaveSoftLimits();
             try
             {
                 form.CheckSoftLimits();
                 Assert.Equal("Turn Soft Limits Off", button.Text);
 
-                MainForm.Call("butSetSoftLimits_Click", null, EventArgs.Empty);
+                string[] off = MainForm.Sent(() => MainForm.Call("butSetSoftLimits_Click", null, EventArgs.Empty));
+                Assert.Equal(new[] { "I113=0", "I114=0", "I213=0", "I214=0", "I313=0", "I314=0" }, off);
                 Assert.False(form.CheckSoftLimits());
                 Assert.Equal("Turn Soft Limits On", button.Text);
 
                 MainForm.Call("butSetSoftLimits_Click", null, EventArgs.Empty);
                 Assert.True(form.CheckSoftLimits());
+                Assert.Equal("2000\r", MainForm.Reply("I213"));
                 Assert.Equal("-4000\r", MainForm.Reply("I314"));
             }
             finally
             {
-                foreach (int motor in new[] { 1, 3, 5 })
+                File.Delete("PMAC.sav");
+                foreach (int motor in new[] { 1, 2, 3 })
                 {
                     PMACSupport.GetResponse("I" + motor + "13=0");
                     PMACSupport.GetResponse("I" + motor + "14=0");

@@ -65,14 +65,40 @@ namespace PMACStat.Tests
         /// <summary>
         /// Waits for a worker thread, pumping messages so its calls into the form can run.
         /// </summary>
-        public static void WaitFor(Func<bool> done)
+        public static void WaitFor(Func<bool> done, int milliseconds = 5000)
         {
             Stopwatch sw = Stopwatch.StartNew();
             while (!done())
             {
-                Assert.True(sw.ElapsedMilliseconds < 5000, "timed out");
+                Assert.True(sw.ElapsedMilliseconds < milliseconds, "timed out");
                 Application.DoEvents();
                 Thread.Sleep(5);
+            }
+        }
+
+        /// <summary>
+        /// Runs the action and hands the modal dialog it shows to answer, which closes it.
+        /// </summary>
+        public static void Answer(Action action, Action<Form> answer)
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog != null)
+                {
+                    Application.Idle -= idle;
+                    answer(dialog);
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Application.Idle -= idle;
             }
         }
 
@@ -81,6 +107,8 @@ namespace PMACStat.Tests
             string folder = Path.Combine(Path.GetTempPath(), "PMACStatMainForm");
             Directory.CreateDirectory(folder);
             Environment.CurrentDirectory = folder;
+            // What an earlier run stored with SAVE would be loaded when the controller opens.
+            File.Delete("PMAC.sav");
             // Speeds for indexes 0..25: the maximum at 23 and the orient offset at 25.
             File.WriteAllLines("C:\\PT7\\Config\\SpindleCalibration.cal",
                 Enumerable.Range(0, 26).Select(i => (i == 25 ? 4096 : i * 350).ToString()));
@@ -98,6 +126,33 @@ namespace PMACStat.Tests
             Assert.True(PMACSupport.IsAlive);
             Assert.Equal("Connected", MainForm.Field<System.Windows.Forms.ToolStripStatusLabel>("toolStripConnect").Text);
             Assert.Equal("Maximum 8050 rpm", MainForm.Field<System.Windows.Forms.Label>("lMaxRPM").Text);
+        }
+
+        /// <summary>
+        /// A second start, shown and closed: the window's closing closes the rotary buffer, stops
+        /// the jog and home PLCs and closes the link (opened again for the other tests).
+        /// </summary>
+        [Fact]
+        public void ClosingTheWindowSendsTheCloseDownCommandsAndClosesTheLink()
+        {
+            MainForm.Get();
+            Form1 second = new Form1();
+            second.Show();
+            bool open = true;
+            string[] sent;
+            try
+            {
+                sent = MainForm.Sent(() => second.Close());
+                open = PMACSupport.IsAlive;
+            }
+            finally
+            {
+                PMACSupport.OpenPMACDevice(out string[] names);
+            }
+
+            // The form's threads are stopped first; what they sent before comes ahead of these.
+            Assert.False(open);
+            Assert.Equal(new[] { "CLOSE", "disable plc 4", "disable plc 5" }, sent.SkipWhile(c => c != "CLOSE").Take(3));
         }
     }
 }

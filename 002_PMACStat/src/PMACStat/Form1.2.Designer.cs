@@ -14,7 +14,7 @@ namespace PMACStat
             this.lbButton7329.Renderer = null;
             this.lbButton7329.Size = new System.Drawing.Size(55, 57);
             this.lbButton7329.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7329.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7329.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7329.TabIndex = 320;
             this.lbButton7329.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -93,7 +93,7 @@ namespace PMACStat
             this.lbButtonZReset.Renderer = null;
             this.lbButtonZReset.Size = new System.Drawing.Size(42, 57);
             this.lbButtonZReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButtonZReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButtonZReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButtonZReset.TabIndex = 303;
             this.lbButtonZReset.Click += new System.EventHandler(this.lbButtonZReset_Click);
             // 
@@ -114,7 +114,7 @@ namespace PMACStat
             this.lbButton4thReset.Renderer = null;
             this.lbButton4thReset.Size = new System.Drawing.Size(51, 57);
             this.lbButton4thReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton4thReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton4thReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton4thReset.TabIndex = 304;
             this.lbButton4thReset.Click += new System.EventHandler(this.lbButton4thReset_Click);
             // 
@@ -135,7 +135,7 @@ namespace PMACStat
             this.lbButtonYReset.Renderer = null;
             this.lbButtonYReset.Size = new System.Drawing.Size(49, 57);
             this.lbButtonYReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButtonYReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButtonYReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButtonYReset.TabIndex = 302;
             this.lbButtonYReset.Click += new System.EventHandler(this.lbButtonYReset_Click);
             // 
@@ -175,7 +175,7 @@ namespace PMACStat
             this.lbButtonXReset.Renderer = null;
             this.lbButtonXReset.Size = new System.Drawing.Size(42, 57);
             this.lbButtonXReset.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButtonXReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButtonXReset.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButtonXReset.TabIndex = 301;
             this.lbButtonXReset.Click += new System.EventHandler(this.lbButtonXReset_Click);
             // 
@@ -437,7 +437,7 @@ namespace PMACStat
             this.lbButton7320.Renderer = null;
             this.lbButton7320.Size = new System.Drawing.Size(55, 57);
             this.lbButton7320.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7320.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7320.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7320.TabIndex = 320;
             this.lbButton7320.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -489,7 +489,7 @@ namespace PMACStat
             this.lbButton7313.Renderer = null;
             this.lbButton7313.Size = new System.Drawing.Size(55, 57);
             this.lbButton7313.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7313.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7313.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7313.TabIndex = 313;
             this.lbButton7313.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -510,7 +510,7 @@ namespace PMACStat
             this.lbButton7312.Renderer = null;
             this.lbButton7312.Size = new System.Drawing.Size(55, 57);
             this.lbButton7312.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7312.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7312.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7312.TabIndex = 312;
             this.lbButton7312.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -668,7 +668,7 @@ namespace PMACStat
             this.lbButton7322.Renderer = null;
             this.lbButton7322.Size = new System.Drawing.Size(55, 57);
             this.lbButton7322.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7322.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7322.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7322.TabIndex = 322;
             this.lbButton7322.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -689,7 +689,7 @@ namespace PMACStat
             this.lbButton7321.Renderer = null;
             this.lbButton7321.Size = new System.Drawing.Size(55, 57);
             this.lbButton7321.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7321.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7321.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7321.TabIndex = 321;
             this.lbButton7321.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -710,7 +710,7 @@ namespace PMACStat
             this.lbButton7311.Renderer = null;
             this.lbButton7311.Size = new System.Drawing.Size(55, 57);
             this.lbButton7311.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7311.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7311.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7311.TabIndex = 311;
             this.lbButton7311.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -731,7 +731,7 @@ namespace PMACStat
             this.lbButton7310.Renderer = null;
             this.lbButton7310.Size = new System.Drawing.Size(55, 57);
             this.lbButton7310.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7310.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7310.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7310.TabIndex = 310;
             this.lbButton7310.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -752,7 +752,7 @@ namespace PMACStat
             this.lbButton7308.Renderer = null;
             this.lbButton7308.Size = new System.Drawing.Size(55, 57);
             this.lbButton7308.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7308.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7308.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7308.TabIndex = 308;
             this.lbButton7308.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -773,7 +773,7 @@ namespace PMACStat
             this.lbButton7307.Renderer = null;
             this.lbButton7307.Size = new System.Drawing.Size(51, 57);
             this.lbButton7307.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7307.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7307.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7307.TabIndex = 307;
             this.lbButton7307.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 
@@ -794,7 +794,7 @@ namespace PMACStat
             this.lbButton7306.Renderer = null;
             this.lbButton7306.Size = new System.Drawing.Size(43, 57);
             this.lbButton7306.State = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal;
-            this.lbButton7306.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Vertical;
+            this.lbButton7306.Style = RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonStyle.Horizontal;
             this.lbButton7306.TabIndex = 306;
             this.lbButton7306.ButtonChangeState += new RenvoMex.IndustrialCtrls.Buttons.ButtonChangeState(this.lbButtonIO_ButtonChangeState);
             // 

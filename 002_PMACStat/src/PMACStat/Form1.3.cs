@@ -54,9 +54,9 @@ namespace PMACStat
                     //mmpm * (60000ms/min) * (cts/mm) = cts/sec
                     //For Mitsubishi 3072cts/rev and 10mm/rev = 1024cts/mm
                     if (!m_InchMetric)
-                        str += "=" + Math.Round((Convert.ToDouble(IVARS[(int)(motor) - 1].xYY[(int)(motorParam[i])]) * 25.4 / 60000 * 1024), 2).ToString();
+                        str += "=" + Math.Round((Convert.ToDouble(IVARS[(int)(motor) - 1].xYY[(int)(motorParam[i])]) * 25.4 / 60000 * PMACSupport.EncRes[(int)motor - 1]), 2).ToString();
                     else
-                        str += "=" + Math.Round((Convert.ToDouble(IVARS[(int)(motor) - 1].xYY[(int)(motorParam[i])]) / 60000 * 1024), 2).ToString();
+                        str += "=" + Math.Round((Convert.ToDouble(IVARS[(int)(motor) - 1].xYY[(int)(motorParam[i])]) / 60000 * PMACSupport.EncRes[(int)motor - 1]), 2).ToString();
                 }
                 else
                     str += "=" + IVARS[(int)(motor) - 1].xYY[(int)(motorParam[i])];
@@ -460,7 +460,6 @@ namespace PMACStat
                     short i = (short)e.KeyData;
                     i &= 31;
                     string str1 = string.Format("ctrl-{0}", ((char)(int)e.KeyCode).ToString());
-                    m_cmdstr = str1;
                     PMACSupport.GetControlResponse(i, out s2);
                     ShowInResponseBox(s2, n2);
                 }
@@ -684,7 +683,7 @@ namespace PMACStat
             if (nLength > 0)
             {
                 str2 = "";
-                SaveToFile(str, str2);
+                str2 = SaveToFile(str, str2);
                 if (str2.Length > 0)
                 {
                     Process.Start("notepad.exe", str2);

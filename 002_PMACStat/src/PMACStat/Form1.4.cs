@@ -606,9 +606,9 @@ namespace PMACStat
                 MessageBox.Show("Spindle needs to be calibrated. Using default calibration values.", "Spindle Not Calibrated Error");
             }
 
-            // Values below 0 or above the top calibrated speed are ignored, and no command is
-            // sent.
-            if (value < 0 || value > m_CalibratedSpindleSpeeds[m_SpindleMaxIndex])
+            // Values below 0 or above the top calibrated speed (100 in percent mode) are ignored,
+            // and no command is sent.
+            if (value < 0 || value > (m_spindle_rpm_or_percent ? m_CalibratedSpindleSpeeds[m_SpindleMaxIndex] : 100))
             {
                 return;
             }

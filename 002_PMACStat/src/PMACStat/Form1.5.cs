@@ -159,11 +159,11 @@ namespace PMACStat
 				return true;
 			}
 			string motorstring;
-			// Checks motors 1, 3 and 5 only (num = 1, 3, 5); a zero in either Ixx13 or Ixx14 for
-			// any of them counts as soft limits off.
+			// Checks motors 1, 2 and 3 (X, Y and Z); a zero in either Ixx13 or Ixx14 for any of
+			// them counts as soft limits off.
 			for (int i = 0; i < 3; i++)
 			{
-				int num = i * 2 + 1;
+				int num = i + 1;
 				motorstring = "I";
 				motorstring = motorstring + num + "13";
 				PMACSupport.GetResponse(motorstring, out var value);
@@ -191,11 +191,11 @@ namespace PMACStat
 		{
 			if (!IsRotaryBufferOpen() && PMACSupport.IsAlive)
 			{
-				// Captures Ixx13 and Ixx14 for motors 1, 3 and 5 into slots 0..5 in pairs, so
+				// Captures Ixx13 and Ixx14 for motors 1, 2 and 3 into slots 0..5 in pairs, so
 				// RestoreSoftLimits can write back exactly these values.
 				for (int i = 0; i < 3; i++)
 				{
-					int num = i * 2 + 1;
+					int num = i + 1;
 					string motorstring = "I";
 					motorstring = motorstring + num + "13";
 					PMACSupport.GetResponse(motorstring, out var value);
@@ -216,7 +216,7 @@ namespace PMACStat
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					int num = i * 2 + 1;
+					int num = i + 1;
 					string motorstring = "I";
 					string value;
 					motorstring = motorstring + num + "13=" + m_PrevSoftLimits[i * 2];
@@ -512,9 +512,10 @@ namespace PMACStat
 			SaveSpindleCurrentPMAC();
 		}
 
-		public static void SaveToFile(string outdata, string filename)
+		public static string SaveToFile(string outdata, string filename)
 		{
 			// An empty file name asks the user; cancelling leaves it empty and nothing is written.
+			// The name written is handed back, "" when nothing was.
 			if (filename.Length == 0)
 			{
 				SaveFileDialog saveFileDialog = new SaveFileDialog();
@@ -543,7 +544,7 @@ namespace PMACStat
 					catch (Exception)
 					{
 					}
-					return;
+					return filename;
 				}
 				catch (DirectoryNotFoundException)
 				{
@@ -556,11 +557,10 @@ namespace PMACStat
 					{
 						filename = saveFileDialog2.FileName;
 					}
-					SaveToFile(outdata, filename);
-					return;
+					return SaveToFile(outdata, filename);
 				}
 			}
-			filename = "";
+			return "";
 		}
 
 		public static void WriteTest()

@@ -490,7 +490,7 @@ namespace PMACStat
 
         private string m_BatchFileName;
         private string m_buffer;
-        private string m_cmdstr;
+        private string m_cmdstr = "";
         private string m_SpindleFwdMVar;
         private string m_SpindleRevMVar;
         private string m_SpindleOrientMVar;

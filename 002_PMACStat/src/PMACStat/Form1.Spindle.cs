@@ -869,8 +869,8 @@ public partial class Form1 : Form
       // values stay for RestoreSoftLimits.
       for (int i = 0; i < 3; i++)
       {
-        PMACSupport.GetResponse("I" + (i * 2 + 1) + "13=0");
-        PMACSupport.GetResponse("I" + (i * 2 + 1) + "14=0");
+        PMACSupport.GetResponse("I" + (i + 1) + "13=0");
+        PMACSupport.GetResponse("I" + (i + 1) + "14=0");
       }
       m_SoftLimitsOn = false;
       butSetSoftLimits.Text = "Turn Soft Limits On";

@@ -127,14 +127,16 @@ namespace PMACStat
             myPane.YAxis.IsVisible = false;
             myPane.Y2Axis.IsVisible = false;
             // Fields 0 and 1 are never plotted because the loop starts at 2. Each curve gets its
-            // own Y axis index, starting at 1. Only the curves picked for left or right move to
-            // index 0 of the main axes.
+            // own Y axis, added to the pane at index 1 on after the earlier plot's are removed.
+            // Only the curves picked for left or right move to index 0 of the main axes.
+            myPane.YAxisList.RemoveRange(1, myPane.YAxisList.Count - 1);
             for (int i = 2, iyaxisindex = 1; i < numNames; i++)
             {
                 if (myItems.UseField[i])
                 {
                     curve[i] = myPane.AddCurve(myItems.FieldName[i], lists[i], myItems.CurveColor[i], SymbolType.None);
                     curve[i].IsY2Axis = false;
+                    myPane.YAxisList.Add(yaxis[i]);
                     curve[i].YAxisIndex = iyaxisindex++;
                     // The right-hand field is drawn on Y2. Its tics go to the opposite side only
                     // when no left field is chosen, so one set of tics shows on both sides.
