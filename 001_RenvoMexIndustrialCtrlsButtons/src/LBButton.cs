@@ -415,6 +415,7 @@ public partial class LBButton : System.Windows.Forms.Control
   [EditorBrowsable]
   protected override void OnFontChanged(EventArgs e)
     {
+    base.OnFontChanged(e);
     CalculateDimensions();
     Invalidate();
     }
@@ -550,8 +551,8 @@ public partial class LBButton : System.Windows.Forms.Control
   /// <param name="e">Event arguments.</param>
   private void OnMouseUp(object sender, MouseEventArgs e)
     {
-    // Move the body if the action is momemtary
-    if(Action == ButtonAction.Momentary)
+    // Move the body if the action is momemtary and it was pressed
+    if(Action == ButtonAction.Momentary && State == ButtonState.Pressed)
       {
       State = ButtonState.Normal;
       Invalidate();
@@ -611,6 +612,9 @@ public partial class LBButton : System.Windows.Forms.Control
       {
       drawRect.Height = 10;
       }
+    // Centre the body again, as keeping the aspect ratio changed one side
+    drawRect.X = marginx + (drawwidth - 2 - drawRect.Width) / 2;
+    drawRect.Y = marginy + (drawHeight - 2 - drawRect.Height) / 2;
 
     }
 
@@ -734,9 +738,10 @@ public partial class LBButton : System.Windows.Forms.Control
 	      color += this.buttonColorOn.R.ToString() + " ";
 	      color += this.buttonColorOn.G.ToString() + " ";
 	      color += this.buttonColorOn.B.ToString();
-	      // The new colour is stored but no repaint is requested, so it shows on the next paint.
 	      IniFile.IniWriteValue(this.Name, "On Color", color);
+	      Invalidate();
 	   }
+      dlg.Dispose();
   }
 
   private void setOffColorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -755,7 +760,9 @@ public partial class LBButton : System.Windows.Forms.Control
 	      color += this.buttonColorOff.G.ToString() + " ";
 	      color += this.buttonColorOff.B.ToString();
 	      IniFile.IniWriteValue(this.Name, "Off Color", color);
+	      Invalidate();
 	   }
+      dlg.Dispose();
   }
 
   private void setMomentaryToolStripMenuItem_Click(object sender, EventArgs e)

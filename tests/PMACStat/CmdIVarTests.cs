@@ -152,19 +152,26 @@ namespace PMACStat.Tests
 
         /// <summary>
         /// Velocities are shown in units per minute and written back in the motor's own counts
-        /// (the spindle, motor 5, has 3072 a unit), so a write keeps the value read.
+        /// (the spindle, motor 5, has 3072 a unit), so a write keeps the value read. Its servo
+        /// variables are those of channel 1 of the second servo IC.
         /// </summary>
         [Fact]
         public void EnterOnMotor5KeepsItsVelocityLimit()
         {
             PMACSupport.GetResponse("I516=30");
             ComboBox motor = MainForm.Field<ComboBox>("cbMotorNumber");
-            motor.SelectedIndex = 4;
-            MainForm.Call("textBox_KeyDown", MainForm.Field<TextBox>("textBox21"), new KeyEventArgs(Keys.Return));
+            string[] sent = MainForm.Sent(() =>
+            {
+                motor.SelectedIndex = 4;
+                MainForm.Call("textBox_KeyDown", MainForm.Field<TextBox>("textBox21"), new KeyEventArgs(Keys.Return));
+            });
             string velocity = MainForm.Reply("I516");
             motor.SelectedIndex = 0;
 
             Assert.Equal("30\r", velocity);
+            Assert.Contains("I7110", sent);
+            Assert.Contains(sent, c => c.StartsWith("I7116="));
+            Assert.DoesNotContain(sent, c => c.StartsWith("I715"));
         }
 
         [Fact]
@@ -238,6 +245,39 @@ namespace PMACStat.Tests
             Assert.Equal(file, shownFile);
             Assert.Contains("I133=7", File.ReadAllLines(file));
             Assert.Contains("P50=3", File.ReadAllLines(file));
+        }
+
+        /// <summary>
+        /// Saving into a folder that is gone asks for another name once; cancelling saves nothing.
+        /// </summary>
+        [Fact]
+        public void CancellingTheSaveForAMissingFolderSavesNothing()
+        {
+            int asked = 0;
+            Form last = null;
+            EventHandler idle = (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog != null && dialog != last)
+                {
+                    last = dialog;
+                    asked++;
+                    dialog.Controls.OfType<Button>().First(b => b.Text == (asked == 1 ? "Cancel" : "Save")).PerformClick();
+                }
+            };
+            Application.Idle += idle;
+            string saved;
+            try
+            {
+                saved = Form1.SaveToFile("I100=1", Path.Combine(Path.GetTempPath(), "PMACStatGone", "PMACStat.txt"));
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+
+            Assert.Equal(1, asked);
+            Assert.Equal("", saved);
         }
 
         [Fact]

@@ -138,8 +138,13 @@ namespace PMACStat.Tests
             CGatherRingBuffer buffer = gather.GatherRingBuffer;
             GatherItems items = buffer.ItemData.Items;
             bool[] use = items.UseField;
+            string variable = items.VariableName[0], heading = items.FieldName[(int)GatherFieldType.Variable1];
             items.UseField = new bool[use.Length];
             items.UseField[(int)GatherFieldType.ActualZAxis] = true;
+            // A named variable is headed by its name; a desired velocity is not exported.
+            items.UseField[(int)GatherFieldType.Variable1] = items.UseField[(int)GatherFieldType.DesiredVelocityXAxis] = true;
+            items.VariableName[0] = "P100";
+            items.FieldName[(int)GatherFieldType.Variable1] = "Var1 - P100";
             buffer.AppendTime = buffer.AppendCounter = false;
             string file = buffer.PlotDataPathName + buffer.PlotDataFileName + ".txt";
             ToolStripProgressBar bar = MainForm.Field<ToolStripProgressBar>("toolStripProgressBar");
@@ -159,13 +164,55 @@ namespace PMACStat.Tests
             finally
             {
                 items.UseField = use;
+                items.VariableName[0] = variable;
+                items.FieldName[(int)GatherFieldType.Variable1] = heading;
                 PMACSupport.GetResponse("#3J=0");
             }
 
             string[] lines = File.ReadAllLines(file);
-            Assert.Equal("Idx\tTime\tActZ", lines[0]);
+            Assert.Equal("Idx\tTime\tActZ\tVar1 - P100", lines[0]);
+            Assert.All(lines.Skip(1), line => Assert.Equal(4, line.TrimEnd('\t').Split('\t').Length));
             Assert.Equal(MainForm.Field<ZedGraphControl>("zg1").GraphPane.CurveList[0].Points.Count, lines.Length - 1);
             Assert.All(lines.Skip(1), line => Assert.Equal("0.787402", line.Split('\t')[2]));
+        }
+
+        /// <summary>
+        /// Panned so the X axis starts before the first point, the high, low and median come from
+        /// the points from the first one on.
+        /// </summary>
+        [Fact]
+        public void PanBeforeTheFirstPointStillGivesTheHighLowAndMedian()
+        {
+            Form1 form = MainForm.Get();
+            GraphPane pane = MainForm.Field<ZedGraphControl>("zg1").GraphPane;
+            PointPairList hlm = form.HLMList;
+            form.HLMList = new PointPairList(new double[] { 0, 1, 2, 3, 4 }, new double[] { 1, 2, 3, 4, 5 });
+            CurveItem curve = pane.AddCurve("", form.HLMList, Color.Black, SymbolType.None);
+            pane.XAxis.Scale.Min = -1;
+            pane.XAxis.Scale.Max = 10;
+            form.CalculateHLM();
+            pane.CurveList.Remove(curve);
+            form.HLMList = hlm;
+            pane.XAxis.Scale.MinAuto = pane.XAxis.Scale.MaxAuto = true;
+
+            Assert.Equal(3, MainForm.Field<double>("medianValue"));
+            Assert.Equal(4, MainForm.Field<double>("highAvgValue"));
+            Assert.Equal(1.5, MainForm.Field<double>("lowAvgValue"));
+        }
+
+        [Fact]
+        public void IndexedReadCountsFromTheReadIndex()
+        {
+            CGatherRingBuffer buffer = new CGatherRingBuffer();
+            buffer.Init();
+            for (int i = 0; i < 5; i++)
+            {
+                buffer.AddRec(new CGatherData { TimeStamp = i });
+            }
+            buffer.GetRec(out CGatherData first);
+
+            Assert.True(buffer.GetRec(out CGatherData rec, 2));
+            Assert.Equal(3, rec.TimeStamp);
         }
 
         [Fact]

@@ -202,21 +202,25 @@ namespace PMACStat.Tests
         public void SpeedCalibrationWritesTheTableFromTheController()
         {
             string[] before = File.ReadAllLines(Form1.m_SpindleCalibrationPath);
-            PMACSupport.DPRSetShort(60, 1234, out bool ok);
-            try
+            bool? offThread = null;
+            // Run on a shown window, whose labels belong to its UI thread.
+            MainForm.Shown((shown, ui) =>
             {
-                MainForm.Call("butCalibrateSpindle_Click", null, EventArgs.Empty);
-                MainForm.WaitFor(() => !MainForm.Field<Thread>("CalibrateThread").IsAlive, 150000);
-            }
-            finally
-            {
-                PMACSupport.DPRSetShort(60, 0, out ok);
-            }
+                PMACSupport.DPRSetShort(60, 1234, out bool set);
+                Label minimum = MainForm.Field<Label>(shown, "lbMinSpin");
+                minimum.Text = "";
+                minimum.TextChanged += (s, e) => offThread = Thread.CurrentThread.ManagedThreadId != ui;
+                MainForm.Call(shown, "butCalibrateSpindle_Click", null, EventArgs.Empty);
+                MainForm.WaitFor(() => !MainForm.Field<Thread>(shown, "CalibrateThread").IsAlive, 150000);
+            });
+            PMACSupport.DPRSetShort(60, 0, out bool ok);
             string[] saved = File.ReadAllLines(Form1.m_SpindleCalibrationPath);
             File.WriteAllLines(Form1.m_SpindleCalibrationPath, before);
             MainForm.Call("ReadSpindleCalibration");
 
             Assert.Equal(Enumerable.Repeat("0", 24).Concat(new[] { "9000", "1234" }), saved);
+            // The minimum speed from the new table is shown by the UI thread.
+            Assert.False(offThread);
         }
 
         [Fact]

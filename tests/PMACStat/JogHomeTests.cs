@@ -179,6 +179,27 @@ namespace PMACStat.Tests
             Assert.Equal("ena plc 6", sent.Last());
         }
 
+        /// <summary>
+        /// With the window shown, the readout thread's passes write the readouts on the UI thread.
+        /// </summary>
+        [Fact]
+        public void ShownWindowsReadoutsAreWrittenOnTheUIThread()
+        {
+            bool offThread = false;
+            MainForm.Shown((shown, ui) =>
+            {
+                Label orient = MainForm.Field<Label>(shown, "PosOrient");
+                // Mono runs the first pass as the window is made, before it counts as the UI's.
+                MainForm.WaitFor(() => orient.Text != "-4096");
+                orient.TextChanged += (s, e) => offThread |= Thread.CurrentThread.ManagedThreadId != ui;
+                PMACSupport.DPRSetShort(60, 321, out bool ok);
+                MainForm.WaitFor(() => orient.Text == "321");
+                PMACSupport.DPRSetShort(60, 0, out ok);
+            });
+
+            Assert.False(offThread);
+        }
+
         [Fact]
         public void ReadoutsFollowTheControllerInInchOrMm()
         {

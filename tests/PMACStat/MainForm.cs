@@ -29,12 +29,43 @@ namespace PMACStat.Tests
 
         public static T Field<T>(string name)
         {
-            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Get());
+            return Field<T>(Get(), name);
+        }
+
+        public static T Field<T>(Form1 form, string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
         }
 
         public static object Call(string name, params object[] args)
         {
-            return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(Get(), args);
+            return Call(Get(), name, args);
+        }
+
+        public static object Call(Form1 form, string name, params object[] args)
+        {
+            return typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        /// <summary>
+        /// Runs body on a second start that is shown, so it has its window and its readout and I/O
+        /// threads as in the program, with the id of its UI thread; closing it closes the link,
+        /// which is opened again.
+        /// </summary>
+        public static void Shown(Action<Form1, int> body)
+        {
+            Get();
+            Form1 shown = new Form1();
+            shown.Show();
+            try
+            {
+                body(shown, Thread.CurrentThread.ManagedThreadId);
+            }
+            finally
+            {
+                shown.Close();
+                PMACSupport.OpenPMACDevice(out string[] names);
+            }
         }
 
         /// <summary>

@@ -510,28 +510,28 @@ namespace PMACStat
             st = ColumnHeadings[0];
             st = st + "\t" + ColumnHeadings[1];
 
-            for (int i = 2; i < (items.UseField.Length - 4); i++)
+            for (int i = 2; i < (items.UseField.Length - 8); i++)
             {
                 if ((items.UseField[i]) || items.UseAll)
                 {
                     st = st + "\t" + ColumnHeadings[i];
                 }
             }
-            if ((items.UseField[items.UseField.Length - 4]) && (items.VariableName[0] != ""))
+            if ((items.UseField[items.UseField.Length - 8]) || items.UseAll)
             {
-                st = st + "\t" + items.FieldName[items.UseField.Length - 4];
+                st = st + "\t" + items.FieldName[items.UseField.Length - 8];
             }
-            if ((items.UseField[items.UseField.Length - 3]) && (items.VariableName[1] != ""))
+            if ((items.UseField[items.UseField.Length - 7]) || items.UseAll)
             {
-                st = st + "\t" + items.FieldName[items.UseField.Length - 3];
+                st = st + "\t" + items.FieldName[items.UseField.Length - 7];
             }
-            if ((items.UseField[items.UseField.Length - 2]) && (items.VariableName[2] != ""))
+            if ((items.UseField[items.UseField.Length - 6]) || items.UseAll)
             {
-                st = st + "\t" + items.FieldName[items.UseField.Length - 2];
+                st = st + "\t" + items.FieldName[items.UseField.Length - 6];
             }
-            if ((items.UseField[items.UseField.Length - 1]) && (items.VariableName[3] != ""))
+            if ((items.UseField[items.UseField.Length - 5]) || items.UseAll)
             {
-                st = st + "\t" + items.FieldName[items.UseField.Length - 1];
+                st = st + "\t" + items.FieldName[items.UseField.Length - 5];
             }
             this.WriteToDataFile(st, false, filename);
 
@@ -697,7 +697,8 @@ namespace PMACStat
 
         public int Size()
         {
-            return Marshal.SizeOf(m_data) * m_NumRecs;
+            // A record holds objects, which have no marshalled size, so its serialized size is used.
+            return (int)GetObjectSize(m_data[0]) * m_NumRecs;
         }
 
         public int NumRecs
@@ -776,9 +777,9 @@ namespace PMACStat
 
         public bool GetRec(out CGatherData rec, int idx)
         {
-            // calculate the next access point
+            // calculate the access point, idx records past the read index
+            idx += m_getfrom;
             idx &= m_NumRecs;
-            idx &= m_getfrom;
 
             // return the data
             rec = m_data[idx];

@@ -160,15 +160,15 @@ namespace PMACStat
         /// </summary>
         public void StartGatherThread()
         {
-            // Calling this while a thread exists stops it instead of starting a new one, so it
-            // acts as a toggle.
-            if (GatherThread != null)
+            // Calling this while a thread runs stops it instead of starting a new one, so it
+            // acts as a toggle. A thread that has ended counts as none.
+            if (GatherThread != null && GatherThread.IsAlive)
             {
                 AbortGatherThread();
                 return;
             }
 
-            if (GatherThread == null)
+            if (GatherThread == null || !GatherThread.IsAlive)
             {
                 GatherThreadAborting = false;
                 GatherThread = new Thread(new ThreadStart(

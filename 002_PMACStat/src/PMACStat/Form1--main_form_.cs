@@ -44,7 +44,7 @@ namespace PMACStat
             else
             {
                 int index = buffer.IndexOf(":");
-                m_buffer = buffer.Substring(0, buffer.Length - index - 1);
+                m_buffer = buffer.Substring(0, index);
                 // Text after the first colon is parsed as a 32-bit integer, e.g. "A:123" gives
                 // 123. Non-numeric text throws FormatException.
                 long io = Convert.ToInt32(buffer.Substring(index + 1));

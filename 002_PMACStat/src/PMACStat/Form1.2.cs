@@ -19,19 +19,27 @@ namespace PMACStat
 			// 20 times a second.
 			while (!DROThreadAborting)
 			{
+				// The readouts are form controls, so once the window exists the thread runs each pass
+				// on the UI thread, where the pass returns, and then sleeps.
+				if (InvokeRequired)
+				{
+					Invoke(new MethodInvoker(UpdateDRO));
+					Thread.Sleep(50);
+					continue;
+				}
 				int rslt;
 				bool bError;
 				double dval;
+				// Loads position, velocity and following error before any readout is formatted, so
+				// all values in one pass come from the same refresh.
+				LoadCurrentMotorData();
+
 				// The fourth axis is shown as an angle wrapped into 0..360. The C# % operator
 				// keeps the sign of the dividend, so -30 % 360 gives -30, and the next line turns
 				// that into 330.
 				double GR4th = DROData.m_MotorPos[3] - DROData.m_MotorOffset[3];
 				dval = (GR4th / PMACSupport.EncRes[3]) % 360;
 				if (dval < 0) dval += 360;
-
-				// Loads position, velocity and following error before any readout is formatted, so
-				// all values in one pass come from the same refresh.
-				LoadCurrentMotorData();
 
 				// When m_InchMetric is true the counts are divided only by EncRes, so the shown
 				// values are taken to be in the machine's own units. The else branch divides X, Y,
@@ -138,6 +146,8 @@ namespace PMACStat
 	            PosOrient.Text = rslt.ToString();
                 PMACSupport.DPRGetShort(4556, out rslt, out bError);	// M505
 	            PosM505.Text = rslt.ToString();
+	            if (Thread.CurrentThread != DROThread)
+	                return;
 	            Thread.Sleep(50);
 			}
 		}
@@ -1173,13 +1183,13 @@ namespace PMACStat
 			// IMm106 = 0 pwm Dead zone cancelation
 			//***************************************
 			string cmd2;
-			// Builds I7<tens><motor>0 and I7<tens><motor>6. For motor 2 this gives I7020 and
-			// I7026, and for motor 5 it gives I7150.
+			// Builds I7<tens><channel>0 and I7<tens><channel>6, channel 1 to 4 of the servo IC. For
+			// motor 2 this gives I7020 and I7026, and for motor 5 it gives I7110.
 			int tens = (motor > (Int32)(4)) ? 1 : 0;
-			cmd2 = "I7" + tens.ToString() + motor.ToString() + "0";
+			cmd2 = "I7" + tens.ToString() + ((motor - 1) % 4 + 1).ToString() + "0";
 			PMACSupport.GetResponse(cmd2, out response);
 			IVARS_SRVO[(int)motor - 1].n0 = response.Substring(0, response.Length - 1);
-			cmd2 = "I7" + tens.ToString() + motor.ToString() + "6";
+			cmd2 = "I7" + tens.ToString() + ((motor - 1) % 4 + 1).ToString() + "6";
 			PMACSupport.GetResponse(cmd2, out response);
 			IVARS_SRVO[(int)motor - 1].n6 = response.Substring(0, response.Length - 1);
 			UpdateIVarLabels(motor);

@@ -98,9 +98,9 @@ namespace PMACStat
 
             //set srvo ivars here
             uint tmp1 = ((uint)(motor) > 4) ? (uint)1 : (uint)0;
-            str = "I7" + tmp1.ToString() + motor + "0=" + IVARS_SRVO[((int)motor) - 1].n0;
+            str = "I7" + tmp1.ToString() + ((motor - 1) % 4 + 1) + "0=" + IVARS_SRVO[((int)motor) - 1].n0;
             PMACSupport.GetResponse(str);
-            str = "I7" + tmp1.ToString() + motor + "6=" + IVARS_SRVO[((int)motor) - 1].n6;
+            str = "I7" + tmp1.ToString() + ((motor - 1) % 4 + 1) + "6=" + IVARS_SRVO[((int)motor) - 1].n6;
             PMACSupport.GetResponse(str);
 
             GetPMACIVars(motor);

@@ -543,6 +543,8 @@ namespace PMACStat
 					}
 					catch (Exception)
 					{
+						MessageBox.Show("Error writing to file : " + filename, "Write Error");
+						return "";
 					}
 					return filename;
 				}
@@ -556,8 +558,8 @@ namespace PMACStat
 					if (saveFileDialog2.ShowDialog() == DialogResult.OK)
 					{
 						filename = saveFileDialog2.FileName;
+						return SaveToFile(outdata, filename);
 					}
-					return SaveToFile(outdata, filename);
 				}
 			}
 			return "";
@@ -660,7 +662,7 @@ namespace PMACStat
 				while ((value = streamReader.ReadLine()) != null)
 				{
 					// Before each line, waits until the PR reply drops to 1 or less, polling every
-					// 20 ms; a non-numeric reply throws and ends the whole batch.
+					// 20 ms; a non-numeric reply throws and ends the whole batch with an error box.
 					int num = 0;
 					do
 					{
@@ -681,7 +683,7 @@ namespace PMACStat
 			}
 			catch (Exception ex)
 			{
-				ex.ToString();
+				MessageBox.Show(ex.ToString(), "Batch Run Error");
 			}
 		}
 
@@ -767,6 +769,8 @@ namespace PMACStat
 			if (e.TabPageIndex != 0 && e.TabPageIndex != 5 && IsRotaryBufferOpen())
 			{
 				tabControl1.SelectedIndex = 0;
+				e.Cancel = true;
+				return;
 			}
 			currTabPageIndex = e.TabPageIndex;
 		}

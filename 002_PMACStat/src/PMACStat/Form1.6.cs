@@ -518,8 +518,8 @@ namespace PMACStat
 			this.label55.Size = new System.Drawing.Size(66, 13);
 			this.label55.TabIndex = bRotateCarousel;
 			this.label55.Text = "Home Offset";
-			this.label55.MouseHover += new System.EventHandler(this.ClearStatusLabel);
-			this.label55.MouseEnter += new System.EventHandler(this.PMACMouseHover);
+			this.label55.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
+			this.label55.MouseHover += new System.EventHandler(this.PMACMouseHover);
 			// 
 			// label56
 			// 
@@ -558,8 +558,8 @@ namespace PMACStat
 			this.label61.Size = new System.Drawing.Size(124, 13);
 			this.label61.TabIndex = 19;
 			this.label61.Text = "Homing Speed/Direction";
-			this.label61.MouseHover += new System.EventHandler(this.ClearStatusLabel);
-			this.label61.MouseEnter += new System.EventHandler(this.PMACMouseHover);
+			this.label61.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
+			this.label61.MouseHover += new System.EventHandler(this.PMACMouseHover);
 			// 
 			// label62
 			// 
@@ -598,8 +598,8 @@ namespace PMACStat
 			this.label67.Size = new System.Drawing.Size(96, 13);
 			this.label67.TabIndex = 18;
 			this.label67.Text = "Jog Speed (in/min)";
-			this.label67.MouseHover += new System.EventHandler(this.ClearStatusLabel);
-			this.label67.MouseEnter += new System.EventHandler(this.PMACMouseHover);
+			this.label67.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
+			this.label67.MouseHover += new System.EventHandler(this.PMACMouseHover);
 			// 
 			// label68
 			// 
@@ -665,6 +665,7 @@ namespace PMACStat
 			this.textBox4.Size = new System.Drawing.Size(53, bRotateCarousel);
 			this.textBox4.TabIndex = 12;
 			this.textBox4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.textBox4.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.textBox4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
 			this.textBox4.Leave += new System.EventHandler(this.textBox_Leave);
 			this.textBox4.MouseHover += new System.EventHandler(this.PMACMouseHover);

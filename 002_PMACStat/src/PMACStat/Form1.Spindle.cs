@@ -215,11 +215,10 @@ public partial class Form1 : Form
       while (CalibrateThread.IsAlive == true)
         System.Threading.Thread.Sleep(10);
     }
-    CalibrateThread = new System.Threading.Thread(new ThreadStart(CalibrateSpindleSpeed));
-    CalibrateThread.Start();
-
     // PLC 6 is disabled here and re-enabled at the end of CalibrateSpindleSpeed.
     PMACSupport.GetResponse("dis plc 6");
+    CalibrateThread = new System.Threading.Thread(new ThreadStart(CalibrateSpindleSpeed));
+    CalibrateThread.Start();
   }
 
 
@@ -306,8 +305,12 @@ public partial class Form1 : Form
     SetProgressBar(0);
     toolStripStatusLabel3.Text = "";
     PMACSupport.GetResponse("ena plc 6");
-    // Refreshed only after the new table is saved.
-    lbMinSpin.Text = GetMinimumSpindleSpeedValue(150).ToString();
+    // Refreshed only after the new table is saved, on the UI thread that owns the label.
+    MethodInvoker showMinimum = delegate { lbMinSpin.Text = GetMinimumSpindleSpeedValue(150).ToString(); };
+    if (InvokeRequired)
+      Invoke(showMinimum);
+    else
+      showMinimum();
   }
 
 
@@ -1001,7 +1004,8 @@ public partial class Form1 : Form
     object nearestObj;
     ZedGraph.GraphPane pane = zg1.GraphPane;
     // textIndex and textObj are fields, so the grabbed object survives until the mouse-up.
-    pane.FindNearestObject(new PointF(e.X, e.Y), this.CreateGraphics(),
+    using (Graphics g = this.CreateGraphics())
+      pane.FindNearestObject(new PointF(e.X, e.Y), g,
             out nearestObj, out textIndex);
     if (nearestObj != null)
     {
@@ -1099,13 +1103,13 @@ public partial class Form1 : Form
 
   private void OpenRotaryIfClosed()
   {
-      // Busy-waits with no timeout until the controller reports the buffer open, and records
-      // whether this call opened it.
+      // Busy-waits with no timeout until the controller reports the buffer open, unless the link
+      // is down or the open is refused, and records whether this call opened it.
       counter1 = 0;
       if (IsRotaryBufferOpen() == false)
       {
-          PMACSupport.GetResponse("OPEN ROT");
-          while (IsRotaryBufferOpen() == false)
+          PMACSupport.GetResponse("OPEN ROT", out string reply);
+          while (IsRotaryBufferOpen() == false && PMACSupport.IsAlive && !reply.Contains("ERR"))
               lCounter1.Text = counter1++.ToString();
           // Lets CloseRotaryIfWasClosed restore the earlier closed state.
           m_wasClosed = true;

@@ -279,14 +279,14 @@ namespace PMACStat
         /// Returns the points from the last one at or before the X minimum up to, but not
         /// including, the last one before the X maximum. For example, with X values 0 to 9, a
         /// minimum of 2 and a maximum of 7, it returns X 2 to 5. If no point is at or below the
-        /// minimum, the start stays at Length, the size is negative, and the catch returns null.
+        /// minimum, the points start at the first one.
         /// </summary>
         public PointPair[] FindMinMaxHLM(ref PointPair[] value)
         {
             GraphPane myPane = zg1.GraphPane;
             double minRange = myPane.XAxis.Scale.Min;
             double maxRange = myPane.XAxis.Scale.Max;
-            int visibleStart = value.Length;
+            int visibleStart = 0;
             int visibleEnd = 0;
             try
             {
@@ -331,7 +331,7 @@ namespace PMACStat
 
         /// <summary>
         /// Averages only the values strictly above the median. If none are above it, the result is
-        /// 0/0, which is NaN.
+        /// the median.
         /// </summary>
         private double CalculateHigh(PointPair[] values, double medianValue)
         {
@@ -345,12 +345,13 @@ namespace PMACStat
                     arraySize++;
                 }
             }
+            if (arraySize == 0) return medianValue;
             return (tempSum / arraySize);
         }
 
         /// <summary>
         /// Averages only the values strictly below the median. If none are below it, the result is
-        /// 0/0, which is NaN.
+        /// the median.
         /// </summary>
         private double CalculateLow(PointPair[] values, double medianValue)
         {
@@ -364,6 +365,7 @@ namespace PMACStat
                     arraySize++;
                 }
             }
+            if (arraySize == 0) return medianValue;
             return (tempSum / arraySize);
         }
         #endregion //graphing functions
@@ -410,6 +412,7 @@ namespace PMACStat
                 zg1.Refresh();
                 this.Gather.GatherRingBuffer.Serialize();
             }
+            OptionsDlg.Dispose();
         }
 
         private void cbAutoGather_Click(object sender, EventArgs e)
