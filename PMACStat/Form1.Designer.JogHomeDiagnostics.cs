@@ -1,6 +1,3 @@
-// Form1_InitializeComponent_part5.cs
-// This is Form1_InitializeComponent.cs, split up into parts that are class partials
-
 using System;
 using System.Collections.Generic;
 using System.Drawing;
