@@ -41,7 +41,7 @@ namespace PMACStat
             // 
             this.butEnableMotors.Location = new System.Drawing.Point(110, 126);
             this.butEnableMotors.Name = "butEnableMotors";
-            this.butEnableMotors.Size = new System.Drawing.Size(72, bRotateCarouselOneCW);
+            this.butEnableMotors.Size = new System.Drawing.Size(72, 23);
             this.butEnableMotors.TabIndex = 307;
             this.butEnableMotors.Text = "Enable";
             this.butEnableMotors.UseVisualStyleBackColor = true;
@@ -51,7 +51,7 @@ namespace PMACStat
             // 
             this.butKillMotors.Location = new System.Drawing.Point(32, 127);
             this.butKillMotors.Name = "butKillMotors";
-            this.butKillMotors.Size = new System.Drawing.Size(72, bRotateCarouselOneCW);
+            this.butKillMotors.Size = new System.Drawing.Size(72, 23);
             this.butKillMotors.TabIndex = 306;
             this.butKillMotors.Text = "Disable";
             this.butKillMotors.UseVisualStyleBackColor = true;
@@ -359,7 +359,7 @@ namespace PMACStat
             this.groupBox27.Location = new System.Drawing.Point(371, 221);
             this.groupBox27.Name = "groupBox27";
             this.groupBox27.Size = new System.Drawing.Size(112, 126);
-            this.groupBox27.TabIndex = bClampTool;
+            this.groupBox27.TabIndex = 35;
             this.groupBox27.TabStop = false;
             this.groupBox27.Text = "4th Axis";
             // 
@@ -468,7 +468,7 @@ namespace PMACStat
             this.groupBox26.Location = new System.Drawing.Point(658, 4);
             this.groupBox26.Name = "groupBox26";
             this.groupBox26.Size = new System.Drawing.Size(117, 126);
-            this.groupBox26.TabIndex = bClampTool;
+            this.groupBox26.TabIndex = 35;
             this.groupBox26.TabStop = false;
             this.groupBox26.Text = "Chip Conveyor";
             // 
@@ -590,7 +590,7 @@ namespace PMACStat
             this.lbLed7110.Name = "lbLed7110";
             this.lbLed7110.Renderer = null;
             this.lbLed7110.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
-            this.lbLed7110.Size = new System.Drawing.Size(53, bMoveZAxisToUnclamped);
+            this.lbLed7110.Size = new System.Drawing.Size(53, 41);
             this.lbLed7110.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
             this.lbLed7110.TabIndex = 110;
             // 
@@ -828,7 +828,7 @@ namespace PMACStat
             this.groupBox25.Location = new System.Drawing.Point(223, 135);
             this.groupBox25.Name = "groupBox25";
             this.groupBox25.Size = new System.Drawing.Size(265, 81);
-            this.groupBox25.TabIndex = bOrientOff;
+            this.groupBox25.TabIndex = 37;
             this.groupBox25.TabStop = false;
             this.groupBox25.Text = "Keys/Buttons";
             // 

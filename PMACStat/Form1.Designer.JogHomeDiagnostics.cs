@@ -20,7 +20,7 @@ namespace PMACStat
             this.lbLedSpinStop.LedColorOff = System.Drawing.Color.Empty;
             this.lbLedSpinStop.LedColorOn = System.Drawing.Color.Red;
             this.lbLedSpinStop.LedSize = new System.Drawing.SizeF(14F, 14F);
-            this.lbLedSpinStop.Location = new System.Drawing.Point(bRotateCarouselOneCW, 65);
+            this.lbLedSpinStop.Location = new System.Drawing.Point(23, 65);
             this.lbLedSpinStop.Margin = new System.Windows.Forms.Padding(0);
             this.lbLedSpinStop.Name = "lbLedSpinStop";
             this.lbLedSpinStop.Renderer = null;
@@ -33,7 +33,7 @@ namespace PMACStat
             // 
             this.butSpinFwd.Location = new System.Drawing.Point(43, 29);
             this.butSpinFwd.Name = "butSpinFwd";
-            this.butSpinFwd.Size = new System.Drawing.Size(50, bRotateCarouselOneCW);
+            this.butSpinFwd.Size = new System.Drawing.Size(50, 23);
             this.butSpinFwd.TabIndex = 17;
             this.butSpinFwd.Text = "Fwd";
             this.butSpinFwd.UseVisualStyleBackColor = true;
@@ -49,7 +49,7 @@ namespace PMACStat
             this.lbLedSpinFwd.LedColorOff = System.Drawing.Color.Empty;
             this.lbLedSpinFwd.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
             this.lbLedSpinFwd.LedSize = new System.Drawing.SizeF(14F, 14F);
-            this.lbLedSpinFwd.Location = new System.Drawing.Point(bRotateCarouselOneCW, bMoveToolChangerOut);
+            this.lbLedSpinFwd.Location = new System.Drawing.Point(23, 33);
             this.lbLedSpinFwd.Margin = new System.Windows.Forms.Padding(0);
             this.lbLedSpinFwd.Name = "lbLedSpinFwd";
             this.lbLedSpinFwd.Renderer = null;
@@ -62,7 +62,7 @@ namespace PMACStat
             // 
             this.butSpinRev.Location = new System.Drawing.Point(43, 93);
             this.butSpinRev.Name = "butSpinRev";
-            this.butSpinRev.Size = new System.Drawing.Size(50, bRotateCarouselOneCW);
+            this.butSpinRev.Size = new System.Drawing.Size(50, 23);
             this.butSpinRev.TabIndex = 19;
             this.butSpinRev.Text = "Rev";
             this.butSpinRev.UseVisualStyleBackColor = true;
@@ -72,7 +72,7 @@ namespace PMACStat
             // 
             this.tbSpinSpeed.Location = new System.Drawing.Point(142, 49);
             this.tbSpinSpeed.Name = "tbSpinSpeed";
-            this.tbSpinSpeed.Size = new System.Drawing.Size(42, bRotateCarousel);
+            this.tbSpinSpeed.Size = new System.Drawing.Size(42, 20);
             this.tbSpinSpeed.TabIndex = 26;
             this.tbSpinSpeed.Text = "0";
             this.tbSpinSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
@@ -189,8 +189,8 @@ namespace PMACStat
             // 
             this.butZUCPos.Location = new System.Drawing.Point(215, 75);
             this.butZUCPos.Name = "butZUCPos";
-            this.butZUCPos.Size = new System.Drawing.Size(90, bRotateCarouselOneCW);
-            this.butZUCPos.TabIndex = bMoveToolChangerOut;
+            this.butZUCPos.Size = new System.Drawing.Size(90, 23);
+            this.butZUCPos.TabIndex = 33;
             this.butZUCPos.Text = "Z Unclamped";
             this.ToolTip1.SetToolTip(this.butZUCPos, "Move Z axis to unclamped position");
             this.butZUCPos.UseVisualStyleBackColor = true;
@@ -200,7 +200,7 @@ namespace PMACStat
             // 
             this.butZTCPos.Location = new System.Drawing.Point(215, 103);
             this.butZTCPos.Name = "butZTCPos";
-            this.butZTCPos.Size = new System.Drawing.Size(90, bRotateCarouselOneCW);
+            this.butZTCPos.Size = new System.Drawing.Size(90, 23);
             this.butZTCPos.TabIndex = 32;
             this.butZTCPos.Text = "Z Tool Change";
             this.ToolTip1.SetToolTip(this.butZTCPos, "Move Z axis to tool change position");
@@ -211,7 +211,7 @@ namespace PMACStat
             // 
             this.butMoveOut.Location = new System.Drawing.Point(215, 47);
             this.butMoveOut.Name = "butMoveOut";
-            this.butMoveOut.Size = new System.Drawing.Size(90, bRotateCarouselOneCW);
+            this.butMoveOut.Size = new System.Drawing.Size(90, 23);
             this.butMoveOut.TabIndex = 31;
             this.butMoveOut.Text = "Move Out";
             this.ToolTip1.SetToolTip(this.butMoveOut, "Move tool changer out away from spindle");
@@ -222,8 +222,8 @@ namespace PMACStat
             // 
             this.butMoveIn.Location = new System.Drawing.Point(215, 19);
             this.butMoveIn.Name = "butMoveIn";
-            this.butMoveIn.Size = new System.Drawing.Size(90, bRotateCarouselOneCW);
-            this.butMoveIn.TabIndex = bMoveToolChangerIn;
+            this.butMoveIn.Size = new System.Drawing.Size(90, 23);
+            this.butMoveIn.TabIndex = 30;
             this.butMoveIn.Text = "Move In";
             this.ToolTip1.SetToolTip(this.butMoveIn, "Move tool changer in to spindle");
             this.butMoveIn.UseVisualStyleBackColor = true;
@@ -231,9 +231,9 @@ namespace PMACStat
             // 
             // butDoTC
             // 
-            this.butDoTC.Location = new System.Drawing.Point(bOrientOff, bMoveToolChangerIn);
+            this.butDoTC.Location = new System.Drawing.Point(37, 30);
             this.butDoTC.Name = "butDoTC";
-            this.butDoTC.Size = new System.Drawing.Size(89, bRotateCarouselOneCW);
+            this.butDoTC.Size = new System.Drawing.Size(89, 23);
             this.butDoTC.TabIndex = 29;
             this.butDoTC.Text = "Tool Change";
             this.ToolTip1.SetToolTip(this.butDoTC, "Do a complete tool change to selected position");
@@ -244,7 +244,7 @@ namespace PMACStat
             // 
             this.butTCRotCCW.Location = new System.Drawing.Point(105, 94);
             this.butTCRotCCW.Name = "butTCRotCCW";
-            this.butTCRotCCW.Size = new System.Drawing.Size(71, bRotateCarouselOneCW);
+            this.butTCRotCCW.Size = new System.Drawing.Size(71, 23);
             this.butTCRotCCW.TabIndex = 15;
             this.butTCRotCCW.Text = "CCW";
             this.ToolTip1.SetToolTip(this.butTCRotCCW, "Rotate carousel counter-clockwise");
@@ -255,7 +255,7 @@ namespace PMACStat
             // 
             this.butTCRotCW.Location = new System.Drawing.Point(28, 94);
             this.butTCRotCW.Name = "butTCRotCW";
-            this.butTCRotCW.Size = new System.Drawing.Size(71, bRotateCarouselOneCW);
+            this.butTCRotCW.Size = new System.Drawing.Size(71, 23);
             this.butTCRotCW.TabIndex = 14;
             this.butTCRotCW.Text = "CW";
             this.ToolTip1.SetToolTip(this.butTCRotCW, "Rotate carousel clockwise");
@@ -264,9 +264,9 @@ namespace PMACStat
             // 
             // butGoTo
             // 
-            this.butGoTo.Location = new System.Drawing.Point(bOrientOff, 59);
+            this.butGoTo.Location = new System.Drawing.Point(37, 59);
             this.butGoTo.Name = "butGoTo";
-            this.butGoTo.Size = new System.Drawing.Size(89, bRotateCarouselOneCW);
+            this.butGoTo.Size = new System.Drawing.Size(89, 23);
             this.butGoTo.TabIndex = 13;
             this.butGoTo.Text = "Rotate To";
             this.ToolTip1.SetToolTip(this.butGoTo, "Rotate to tool number position selected");
@@ -296,7 +296,7 @@ namespace PMACStat
             "16"});
             this.cbTCNum.Location = new System.Drawing.Point(132, 45);
             this.cbTCNum.Name = "cbTCNum";
-            this.cbTCNum.Size = new System.Drawing.Size(bOrientOff, 21);
+            this.cbTCNum.Size = new System.Drawing.Size(37, 21);
             this.cbTCNum.TabIndex = 12;
             this.ToolTip1.SetToolTip(this.cbTCNum, "Select tool number");
             // 
@@ -304,7 +304,7 @@ namespace PMACStat
             // 
             this.butReleaseTool.Location = new System.Drawing.Point(501, 684);
             this.butReleaseTool.Name = "butReleaseTool";
-            this.butReleaseTool.Size = new System.Drawing.Size(121, bRotateCarouselOneCW);
+            this.butReleaseTool.Size = new System.Drawing.Size(121, 23);
             this.butReleaseTool.TabIndex = 28;
             this.butReleaseTool.Text = "Release Tool";
             this.butReleaseTool.UseVisualStyleBackColor = true;
@@ -341,7 +341,7 @@ namespace PMACStat
             // 
             this.butHomeA.Location = new System.Drawing.Point(131, 160);
             this.butHomeA.Name = "butHomeA";
-            this.butHomeA.Size = new System.Drawing.Size(82, bRotateCarouselOneCW);
+            this.butHomeA.Size = new System.Drawing.Size(82, 23);
             this.butHomeA.TabIndex = 12;
             this.butHomeA.Text = "4th Axis";
             this.butHomeA.UseVisualStyleBackColor = true;
@@ -351,7 +351,7 @@ namespace PMACStat
             // 
             this.butHomeEHW.Location = new System.Drawing.Point(131, 131);
             this.butHomeEHW.Name = "butHomeEHW";
-            this.butHomeEHW.Size = new System.Drawing.Size(82, bRotateCarouselOneCW);
+            this.butHomeEHW.Size = new System.Drawing.Size(82, 23);
             this.butHomeEHW.TabIndex = 11;
             this.butHomeEHW.Text = "Handwheel";
             this.butHomeEHW.UseVisualStyleBackColor = true;
@@ -359,9 +359,9 @@ namespace PMACStat
             // 
             // butHomeZ
             // 
-            this.butHomeZ.Location = new System.Drawing.Point(bClampTool, 159);
+            this.butHomeZ.Location = new System.Drawing.Point(35, 159);
             this.butHomeZ.Name = "butHomeZ";
-            this.butHomeZ.Size = new System.Drawing.Size(82, bRotateCarouselOneCW);
+            this.butHomeZ.Size = new System.Drawing.Size(82, 23);
             this.butHomeZ.TabIndex = 9;
             this.butHomeZ.Text = "Z Axis";
             this.butHomeZ.UseVisualStyleBackColor = true;
@@ -369,9 +369,9 @@ namespace PMACStat
             // 
             // butHomeY
             // 
-            this.butHomeY.Location = new System.Drawing.Point(bClampTool, 131);
+            this.butHomeY.Location = new System.Drawing.Point(35, 131);
             this.butHomeY.Name = "butHomeY";
-            this.butHomeY.Size = new System.Drawing.Size(82, bRotateCarouselOneCW);
+            this.butHomeY.Size = new System.Drawing.Size(82, 23);
             this.butHomeY.TabIndex = 8;
             this.butHomeY.Text = "Y Axis";
             this.butHomeY.UseVisualStyleBackColor = true;
@@ -379,9 +379,9 @@ namespace PMACStat
             // 
             // butHomeX
             // 
-            this.butHomeX.Location = new System.Drawing.Point(bClampTool, 103);
+            this.butHomeX.Location = new System.Drawing.Point(35, 103);
             this.butHomeX.Name = "butHomeX";
-            this.butHomeX.Size = new System.Drawing.Size(82, bRotateCarouselOneCW);
+            this.butHomeX.Size = new System.Drawing.Size(82, 23);
             this.butHomeX.TabIndex = 7;
             this.butHomeX.Text = "X Axis";
             this.butHomeX.UseVisualStyleBackColor = true;
@@ -391,7 +391,7 @@ namespace PMACStat
             // 
             this.butHomeAll.Location = new System.Drawing.Point(67, 27);
             this.butHomeAll.Name = "butHomeAll";
-            this.butHomeAll.Size = new System.Drawing.Size(107, bRotateCarouselOneCW);
+            this.butHomeAll.Size = new System.Drawing.Size(107, 23);
             this.butHomeAll.TabIndex = 6;
             this.butHomeAll.Text = "All Axes";
             this.butHomeAll.UseVisualStyleBackColor = true;
@@ -401,7 +401,7 @@ namespace PMACStat
             // 
             this.butHomeTC.Location = new System.Drawing.Point(131, 103);
             this.butHomeTC.Name = "butHomeTC";
-            this.butHomeTC.Size = new System.Drawing.Size(82, bRotateCarouselOneCW);
+            this.butHomeTC.Size = new System.Drawing.Size(82, 23);
             this.butHomeTC.TabIndex = 10;
             this.butHomeTC.Text = "Tool Changer";
             this.butHomeTC.UseVisualStyleBackColor = true;
@@ -431,7 +431,7 @@ namespace PMACStat
             // 
             this.butSetSoftLimits.Location = new System.Drawing.Point(307, 182);
             this.butSetSoftLimits.Name = "butSetSoftLimits";
-            this.butSetSoftLimits.Size = new System.Drawing.Size(126, bRotateCarouselOneCW);
+            this.butSetSoftLimits.Size = new System.Drawing.Size(126, 23);
             this.butSetSoftLimits.TabIndex = 34;
             this.butSetSoftLimits.Text = "Turn Soft Limits";
             this.ToolTip1.SetToolTip(this.butSetSoftLimits, "Move tool changer in to spindle");
@@ -453,21 +453,21 @@ namespace PMACStat
             // 
             this.tbJogIncrement.Location = new System.Drawing.Point(359, 139);
             this.tbJogIncrement.Name = "tbJogIncrement";
-            this.tbJogIncrement.Size = new System.Drawing.Size(100, bRotateCarousel);
+            this.tbJogIncrement.Size = new System.Drawing.Size(100, 20);
             this.tbJogIncrement.TabIndex = 12;
             // 
             // tbJogLocation
             // 
             this.tbJogLocation.Location = new System.Drawing.Point(319, 56);
             this.tbJogLocation.Name = "tbJogLocation";
-            this.tbJogLocation.Size = new System.Drawing.Size(100, bRotateCarousel);
+            this.tbJogLocation.Size = new System.Drawing.Size(100, 20);
             this.tbJogLocation.TabIndex = 11;
             // 
             // butJogStop
             // 
             this.butJogStop.Location = new System.Drawing.Point(338, 103);
             this.butJogStop.Name = "butJogStop";
-            this.butJogStop.Size = new System.Drawing.Size(56, bRotateCarouselOneCW);
+            this.butJogStop.Size = new System.Drawing.Size(56, 23);
             this.butJogStop.TabIndex = 10;
             this.butJogStop.Text = "Stop";
             this.butJogStop.UseVisualStyleBackColor = true;
@@ -477,7 +477,7 @@ namespace PMACStat
             // 
             this.butJogPlus.Location = new System.Drawing.Point(403, 103);
             this.butJogPlus.Name = "butJogPlus";
-            this.butJogPlus.Size = new System.Drawing.Size(56, bRotateCarouselOneCW);
+            this.butJogPlus.Size = new System.Drawing.Size(56, 23);
             this.butJogPlus.TabIndex = 9;
             this.butJogPlus.Text = "Plus";
             this.butJogPlus.UseVisualStyleBackColor = true;
@@ -488,7 +488,7 @@ namespace PMACStat
             // 
             this.butJogMinus.Location = new System.Drawing.Point(274, 103);
             this.butJogMinus.Name = "butJogMinus";
-            this.butJogMinus.Size = new System.Drawing.Size(56, bRotateCarouselOneCW);
+            this.butJogMinus.Size = new System.Drawing.Size(56, 23);
             this.butJogMinus.TabIndex = 8;
             this.butJogMinus.Text = "Minus";
             this.butJogMinus.UseVisualStyleBackColor = true;
@@ -499,7 +499,7 @@ namespace PMACStat
             // 
             this.butJogLocation.Location = new System.Drawing.Point(274, 27);
             this.butJogLocation.Name = "butJogLocation";
-            this.butJogLocation.Size = new System.Drawing.Size(185, bRotateCarouselOneCW);
+            this.butJogLocation.Size = new System.Drawing.Size(185, 23);
             this.butJogLocation.TabIndex = 7;
             this.butJogLocation.Text = "Jog To Location";
             this.butJogLocation.UseVisualStyleBackColor = true;
@@ -552,7 +552,7 @@ namespace PMACStat
             this.rbAAxis.BackColor = System.Drawing.Color.OldLace;
             this.rbAAxis.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             this.rbAAxis.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.rbAAxis.Location = new System.Drawing.Point(bMoveToolChangerOut, 102);
+            this.rbAAxis.Location = new System.Drawing.Point(33, 102);
             this.rbAAxis.MaximumSize = new System.Drawing.Size(82, 22);
             this.rbAAxis.Name = "rbAAxis";
             this.rbAAxis.Size = new System.Drawing.Size(34, 22);
@@ -579,7 +579,7 @@ namespace PMACStat
             this.lbLedZPosOT.Shape = RenvoMex.IndustrialCtrls.Leds.LBLed.LedShape.Round;
             this.lbLedZPosOT.Size = new System.Drawing.Size(16, 16);
             this.lbLedZPosOT.State = RenvoMex.IndustrialCtrls.Leds.LBLed.LedState.Off;
-            this.lbLedZPosOT.TabIndex = bRotateCarousel;
+            this.lbLedZPosOT.TabIndex = 20;
             // 
             // lbLedZNegOT
             // 
@@ -684,7 +684,7 @@ namespace PMACStat
             this.rbZAxis.BackColor = System.Drawing.Color.OldLace;
             this.rbZAxis.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             this.rbZAxis.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.rbZAxis.Location = new System.Drawing.Point(bMoveToolChangerOut, 76);
+            this.rbZAxis.Location = new System.Drawing.Point(33, 76);
             this.rbZAxis.MaximumSize = new System.Drawing.Size(82, 22);
             this.rbZAxis.Name = "rbZAxis";
             this.rbZAxis.Size = new System.Drawing.Size(26, 22);
@@ -702,7 +702,7 @@ namespace PMACStat
             this.rbYAxis.BackColor = System.Drawing.Color.OldLace;
             this.rbYAxis.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             this.rbYAxis.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.rbYAxis.Location = new System.Drawing.Point(bMoveToolChangerOut, 50);
+            this.rbYAxis.Location = new System.Drawing.Point(33, 50);
             this.rbYAxis.MaximumSize = new System.Drawing.Size(82, 22);
             this.rbYAxis.Name = "rbYAxis";
             this.rbYAxis.Size = new System.Drawing.Size(26, 22);
@@ -720,7 +720,7 @@ namespace PMACStat
             this.rbXAxis.BackColor = System.Drawing.Color.OldLace;
             this.rbXAxis.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             this.rbXAxis.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.rbXAxis.Location = new System.Drawing.Point(bMoveToolChangerOut, bRotateCarousel);
+            this.rbXAxis.Location = new System.Drawing.Point(33, 20);
             this.rbXAxis.Name = "rbXAxis";
             this.rbXAxis.Size = new System.Drawing.Size(26, 25);
             this.rbXAxis.TabIndex = 0;
@@ -733,7 +733,7 @@ namespace PMACStat
             // 
             this.butHWJogEnable.Location = new System.Drawing.Point(38, 27);
             this.butHWJogEnable.Name = "butHWJogEnable";
-            this.butHWJogEnable.Size = new System.Drawing.Size(135, bRotateCarouselOneCW);
+            this.butHWJogEnable.Size = new System.Drawing.Size(135, 23);
             this.butHWJogEnable.TabIndex = 5;
             this.butHWJogEnable.UseVisualStyleBackColor = true;
             this.butHWJogEnable.Click += new System.EventHandler(this.butHWJogEnable_Click);
@@ -744,7 +744,7 @@ namespace PMACStat
             this.groupBox15.Controls.Add(this.rbJogX10);
             this.groupBox15.Controls.Add(this.rbJogX100);
             this.groupBox15.Controls.Add(this.rbJogFast);
-            this.groupBox15.Location = new System.Drawing.Point(bRotateCarouselOneCW, 65);
+            this.groupBox15.Location = new System.Drawing.Point(23, 65);
             this.groupBox15.Name = "groupBox15";
             this.groupBox15.Size = new System.Drawing.Size(111, 140);
             this.groupBox15.TabIndex = 4;
@@ -816,7 +816,7 @@ namespace PMACStat
             this.rbJogFast.BackColor = System.Drawing.Color.OldLace;
             this.rbJogFast.FlatAppearance.CheckedBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             this.rbJogFast.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.rbJogFast.Location = new System.Drawing.Point(15, bRotateCarousel);
+            this.rbJogFast.Location = new System.Drawing.Point(15, 20);
             this.rbJogFast.MaximumSize = new System.Drawing.Size(82, 22);
             this.rbJogFast.MinimumSize = new System.Drawing.Size(82, 0);
             this.rbJogFast.Name = "rbJogFast";
@@ -848,7 +848,7 @@ namespace PMACStat
             this.lCounter1.Location = new System.Drawing.Point(464, 676);
             this.lCounter1.Name = "lCounter1";
             this.lCounter1.Size = new System.Drawing.Size(60, 13);
-            this.lCounter1.TabIndex = bRotateCarousel;
+            this.lCounter1.TabIndex = 20;
             this.lCounter1.Text = "888";
             this.lCounter1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lCounter1.Visible = false;
@@ -878,7 +878,7 @@ namespace PMACStat
             // 
             this.butCharTorque.Location = new System.Drawing.Point(4, 154);
             this.butCharTorque.Name = "butCharTorque";
-            this.butCharTorque.Size = new System.Drawing.Size(140, bRotateCarouselOneCW);
+            this.butCharTorque.Size = new System.Drawing.Size(140, 23);
             this.butCharTorque.TabIndex = 352;
             this.butCharTorque.Text = "Characterize Torque";
             this.butCharTorque.UseVisualStyleBackColor = true;
@@ -903,7 +903,7 @@ namespace PMACStat
             this.butOptions.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.butOptions.Location = new System.Drawing.Point(4, 326);
             this.butOptions.Name = "butOptions";
-            this.butOptions.Size = new System.Drawing.Size(70, bRotateCarouselOneCW);
+            this.butOptions.Size = new System.Drawing.Size(70, 23);
             this.butOptions.TabIndex = 350;
             this.butOptions.Text = "Options";
             this.butOptions.UseVisualStyleBackColor = true;
@@ -914,7 +914,7 @@ namespace PMACStat
             this.butImportData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.butImportData.Location = new System.Drawing.Point(74, 355);
             this.butImportData.Name = "butImportData";
-            this.butImportData.Size = new System.Drawing.Size(70, bRotateCarouselOneCW);
+            this.butImportData.Size = new System.Drawing.Size(70, 23);
             this.butImportData.TabIndex = 348;
             this.butImportData.Text = "Import";
             this.butImportData.UseVisualStyleBackColor = true;
@@ -925,7 +925,7 @@ namespace PMACStat
             this.butClearPlot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.butClearPlot.Location = new System.Drawing.Point(74, 326);
             this.butClearPlot.Name = "butClearPlot";
-            this.butClearPlot.Size = new System.Drawing.Size(70, bRotateCarouselOneCW);
+            this.butClearPlot.Size = new System.Drawing.Size(70, 23);
             this.butClearPlot.TabIndex = 347;
             this.butClearPlot.Text = "Clear";
             this.butClearPlot.UseVisualStyleBackColor = true;
@@ -951,7 +951,7 @@ namespace PMACStat
             this.butGatherStop.Enabled = false;
             this.butGatherStop.Location = new System.Drawing.Point(74, 48);
             this.butGatherStop.Name = "butGatherStop";
-            this.butGatherStop.Size = new System.Drawing.Size(70, bRotateCarouselOneCW);
+            this.butGatherStop.Size = new System.Drawing.Size(70, 23);
             this.butGatherStop.TabIndex = 345;
             this.butGatherStop.Text = "Stop";
             this.butGatherStop.UseVisualStyleBackColor = true;
@@ -962,7 +962,7 @@ namespace PMACStat
             this.butGatherStart.Enabled = false;
             this.butGatherStart.Location = new System.Drawing.Point(4, 48);
             this.butGatherStart.Name = "butGatherStart";
-            this.butGatherStart.Size = new System.Drawing.Size(70, bRotateCarouselOneCW);
+            this.butGatherStart.Size = new System.Drawing.Size(70, 23);
             this.butGatherStart.TabIndex = 344;
             this.butGatherStart.Text = "Start";
             this.butGatherStart.UseVisualStyleBackColor = true;
@@ -973,7 +973,7 @@ namespace PMACStat
             this.butPlot.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.butPlot.Location = new System.Drawing.Point(4, 297);
             this.butPlot.Name = "butPlot";
-            this.butPlot.Size = new System.Drawing.Size(140, bRotateCarouselOneCW);
+            this.butPlot.Size = new System.Drawing.Size(140, 23);
             this.butPlot.TabIndex = 343;
             this.butPlot.Text = "Plot";
             this.butPlot.UseVisualStyleBackColor = true;
@@ -984,7 +984,7 @@ namespace PMACStat
             this.butExportData.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.butExportData.Location = new System.Drawing.Point(4, 355);
             this.butExportData.Name = "butExportData";
-            this.butExportData.Size = new System.Drawing.Size(70, bRotateCarouselOneCW);
+            this.butExportData.Size = new System.Drawing.Size(70, 23);
             this.butExportData.TabIndex = 342;
             this.butExportData.Text = "Export";
             this.butExportData.UseVisualStyleBackColor = true;
@@ -1051,7 +1051,7 @@ namespace PMACStat
             // 
             this.textBox29.Location = new System.Drawing.Point(844, 331);
             this.textBox29.Name = "textBox29";
-            this.textBox29.Size = new System.Drawing.Size(100, bRotateCarousel);
+            this.textBox29.Size = new System.Drawing.Size(100, 20);
             this.textBox29.TabIndex = 343;
             this.textBox29.Visible = false;
             // 
@@ -1059,7 +1059,7 @@ namespace PMACStat
             // 
             this.textBox30.Location = new System.Drawing.Point(844, 370);
             this.textBox30.Name = "textBox30";
-            this.textBox30.Size = new System.Drawing.Size(100, bRotateCarousel);
+            this.textBox30.Size = new System.Drawing.Size(100, 20);
             this.textBox30.TabIndex = 344;
             this.textBox30.Visible = false;
             // 
@@ -1067,7 +1067,7 @@ namespace PMACStat
             // 
             this.RBConnect.AutoSize = true;
             this.RBConnect.Checked = true;
-            this.RBConnect.Location = new System.Drawing.Point(bRotateCarousel, 15);
+            this.RBConnect.Location = new System.Drawing.Point(20, 15);
             this.RBConnect.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.RBConnect.Name = "RBConnect";
             this.RBConnect.Size = new System.Drawing.Size(51, 17);
@@ -1080,7 +1080,7 @@ namespace PMACStat
             // RBClose
             // 
             this.RBClose.AutoSize = true;
-            this.RBClose.Location = new System.Drawing.Point(bRotateCarousel, bMoveToolChangerOut);
+            this.RBClose.Location = new System.Drawing.Point(20, 33);
             this.RBClose.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.RBClose.Name = "RBClose";
             this.RBClose.Size = new System.Drawing.Size(51, 17);
@@ -1163,7 +1163,7 @@ namespace PMACStat
             this.Pos1.BackColor = System.Drawing.Color.Black;
             this.Pos1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Pos1.ForeColor = System.Drawing.Color.White;
-            this.Pos1.Location = new System.Drawing.Point(bRotateCarouselOneCCW, 16);
+            this.Pos1.Location = new System.Drawing.Point(24, 16);
             this.Pos1.MinimumSize = new System.Drawing.Size(62, 13);
             this.Pos1.Name = "Pos1";
             this.Pos1.Size = new System.Drawing.Size(62, 13);
@@ -1177,7 +1177,7 @@ namespace PMACStat
             this.Pos3.BackColor = System.Drawing.Color.Black;
             this.Pos3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Pos3.ForeColor = System.Drawing.Color.White;
-            this.Pos3.Location = new System.Drawing.Point(bRotateCarouselOneCCW, 52);
+            this.Pos3.Location = new System.Drawing.Point(24, 52);
             this.Pos3.MinimumSize = new System.Drawing.Size(62, 13);
             this.Pos3.Name = "Pos3";
             this.Pos3.Size = new System.Drawing.Size(62, 13);
@@ -1191,7 +1191,7 @@ namespace PMACStat
             this.Pos2.BackColor = System.Drawing.Color.Black;
             this.Pos2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Pos2.ForeColor = System.Drawing.Color.White;
-            this.Pos2.Location = new System.Drawing.Point(bRotateCarouselOneCCW, 34);
+            this.Pos2.Location = new System.Drawing.Point(24, 34);
             this.Pos2.MinimumSize = new System.Drawing.Size(62, 13);
             this.Pos2.Name = "Pos2";
             this.Pos2.Size = new System.Drawing.Size(62, 13);
@@ -1205,7 +1205,7 @@ namespace PMACStat
             this.Pos4.BackColor = System.Drawing.Color.Black;
             this.Pos4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Pos4.ForeColor = System.Drawing.Color.White;
-            this.Pos4.Location = new System.Drawing.Point(bRotateCarouselOneCCW, 70);
+            this.Pos4.Location = new System.Drawing.Point(24, 70);
             this.Pos4.MinimumSize = new System.Drawing.Size(62, 13);
             this.Pos4.Name = "Pos4";
             this.Pos4.Size = new System.Drawing.Size(62, 13);
@@ -1246,18 +1246,18 @@ namespace PMACStat
             this.label9.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label9.Location = new System.Drawing.Point(6, 112);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(bOrientOff, bRotateCarousel);
+            this.label9.Size = new System.Drawing.Size(37, 20);
             this.label9.TabIndex = 25;
             this.label9.Text = "A:";
             // 
             // BIGA
             // 
             this.BIGA.Font = new System.Drawing.Font("Arial Narrow", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BIGA.Location = new System.Drawing.Point(bMoveToolChangerOut, 101);
+            this.BIGA.Location = new System.Drawing.Point(33, 101);
             this.BIGA.Margin = new System.Windows.Forms.Padding(0);
             this.BIGA.Name = "BIGA";
-            this.BIGA.Size = new System.Drawing.Size(141, bMoveToolChangerIn);
-            this.BIGA.TabIndex = bRotateCarouselOneCCW;
+            this.BIGA.Size = new System.Drawing.Size(141, 30);
+            this.BIGA.TabIndex = 24;
             this.BIGA.Text = "-888.888";
             this.BIGA.TextAlign = System.Drawing.ContentAlignment.BottomRight;
             // 
@@ -1266,8 +1266,8 @@ namespace PMACStat
             this.labelZUnits.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelZUnits.Location = new System.Drawing.Point(187, 697);
             this.labelZUnits.Name = "labelZUnits";
-            this.labelZUnits.Size = new System.Drawing.Size(bOrientOff, 27);
-            this.labelZUnits.TabIndex = bRotateCarouselOneCW;
+            this.labelZUnits.Size = new System.Drawing.Size(37, 27);
+            this.labelZUnits.TabIndex = 23;
             this.labelZUnits.Text = "in";
             this.labelZUnits.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -1276,7 +1276,7 @@ namespace PMACStat
             this.labelYUnits.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelYUnits.Location = new System.Drawing.Point(187, 658);
             this.labelYUnits.Name = "labelYUnits";
-            this.labelYUnits.Size = new System.Drawing.Size(bOrientOff, 27);
+            this.labelYUnits.Size = new System.Drawing.Size(37, 27);
             this.labelYUnits.TabIndex = 22;
         }
     }

@@ -50,8 +50,8 @@ namespace PMACStat
 			this.textBoxCS10.Location = new System.Drawing.Point(42, 175);
 			this.textBoxCS10.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS10.Name = "textBoxCS10";
-			this.textBoxCS10.Size = new System.Drawing.Size(53, bRotateCarousel);
-			this.textBoxCS10.TabIndex = bClampTool;
+			this.textBoxCS10.Size = new System.Drawing.Size(53, 20);
+			this.textBoxCS10.TabIndex = 35;
 			this.textBoxCS10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS10.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.textBoxCS10.MouseHover += new System.EventHandler(this.PMACMouseHover);
@@ -61,7 +61,7 @@ namespace PMACStat
 			this.textBoxCS09.Location = new System.Drawing.Point(42, 156);
 			this.textBoxCS09.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS09.Name = "textBoxCS09";
-			this.textBoxCS09.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBoxCS09.Size = new System.Drawing.Size(53, 20);
 			this.textBoxCS09.TabIndex = 34;
 			this.textBoxCS09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS09.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -81,8 +81,8 @@ namespace PMACStat
 			this.textBoxCS08.Location = new System.Drawing.Point(42, 194);
 			this.textBoxCS08.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS08.Name = "textBoxCS08";
-			this.textBoxCS08.Size = new System.Drawing.Size(53, bRotateCarousel);
-			this.textBoxCS08.TabIndex = bOrientSpindle;
+			this.textBoxCS08.Size = new System.Drawing.Size(53, 20);
+			this.textBoxCS08.TabIndex = 36;
 			this.textBoxCS08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS08.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.textBoxCS08.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
@@ -94,8 +94,8 @@ namespace PMACStat
 			this.textBoxCS04.Location = new System.Drawing.Point(42, 81);
 			this.textBoxCS04.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS04.Name = "textBoxCS04";
-			this.textBoxCS04.Size = new System.Drawing.Size(53, bRotateCarousel);
-			this.textBoxCS04.TabIndex = bMoveToolChangerIn;
+			this.textBoxCS04.Size = new System.Drawing.Size(53, 20);
+			this.textBoxCS04.TabIndex = 30;
 			this.textBoxCS04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS04.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.textBoxCS04.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
@@ -107,7 +107,7 @@ namespace PMACStat
 			this.textBoxCS03.Location = new System.Drawing.Point(42, 62);
 			this.textBoxCS03.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS03.Name = "textBoxCS03";
-			this.textBoxCS03.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBoxCS03.Size = new System.Drawing.Size(53, 20);
 			this.textBoxCS03.TabIndex = 29;
 			this.textBoxCS03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS03.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -120,8 +120,8 @@ namespace PMACStat
 			this.textBoxCS07.Location = new System.Drawing.Point(42, 138);
 			this.textBoxCS07.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS07.Name = "textBoxCS07";
-			this.textBoxCS07.Size = new System.Drawing.Size(53, bRotateCarousel);
-			this.textBoxCS07.TabIndex = bMoveToolChangerOut;
+			this.textBoxCS07.Size = new System.Drawing.Size(53, 20);
+			this.textBoxCS07.TabIndex = 33;
 			this.textBoxCS07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS07.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.textBoxCS07.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
@@ -134,7 +134,7 @@ namespace PMACStat
 			this.label78.Location = new System.Drawing.Point(100, 178);
 			this.label78.Name = "label78";
 			this.label78.Size = new System.Drawing.Size(108, 13);
-			this.label78.TabIndex = bClampTool;
+			this.label78.TabIndex = 35;
 			this.label78.Text = "Feed Hold Slew Rate";
 			this.label78.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.label78.MouseHover += new System.EventHandler(this.PMACMouseHover);
@@ -144,7 +144,7 @@ namespace PMACStat
 			this.textBoxCS06.Location = new System.Drawing.Point(42, 119);
 			this.textBoxCS06.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS06.Name = "textBoxCS06";
-			this.textBoxCS06.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBoxCS06.Size = new System.Drawing.Size(53, 20);
 			this.textBoxCS06.TabIndex = 32;
 			this.textBoxCS06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS06.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -157,7 +157,7 @@ namespace PMACStat
 			this.textBoxCS05.Location = new System.Drawing.Point(42, 100);
 			this.textBoxCS05.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS05.Name = "textBoxCS05";
-			this.textBoxCS05.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBoxCS05.Size = new System.Drawing.Size(53, 20);
 			this.textBoxCS05.TabIndex = 31;
 			this.textBoxCS05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS05.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -181,7 +181,7 @@ namespace PMACStat
 			this.textBoxCS02.Location = new System.Drawing.Point(42, 43);
 			this.textBoxCS02.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS02.Name = "textBoxCS02";
-			this.textBoxCS02.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBoxCS02.Size = new System.Drawing.Size(53, 20);
 			this.textBoxCS02.TabIndex = 28;
 			this.textBoxCS02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS02.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -191,10 +191,10 @@ namespace PMACStat
 			// 
 			// textBoxCS01
 			// 
-			this.textBoxCS01.Location = new System.Drawing.Point(42, bRotateCarouselOneCCW);
+			this.textBoxCS01.Location = new System.Drawing.Point(42, 24);
 			this.textBoxCS01.Margin = new System.Windows.Forms.Padding(0);
 			this.textBoxCS01.Name = "textBoxCS01";
-			this.textBoxCS01.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBoxCS01.Size = new System.Drawing.Size(53, 20);
 			this.textBoxCS01.TabIndex = 27;
 			this.textBoxCS01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBoxCS01.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -217,7 +217,7 @@ namespace PMACStat
 			this.label102.Location = new System.Drawing.Point(100, 197);
 			this.label102.Name = "label102";
 			this.label102.Size = new System.Drawing.Size(134, 13);
-			this.label102.TabIndex = bOrientSpindle;
+			this.label102.TabIndex = 36;
 			this.label102.Text = "Maximum Feedrate (in/min)";
 			this.label102.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.label102.MouseHover += new System.EventHandler(this.PMACMouseHover);
@@ -237,7 +237,7 @@ namespace PMACStat
 			this.label39.Location = new System.Drawing.Point(100, 141);
 			this.label39.Name = "label39";
 			this.label39.Size = new System.Drawing.Size(102, 13);
-			this.label39.TabIndex = bMoveToolChangerOut;
+			this.label39.TabIndex = 33;
 			this.label39.Text = "Move Blend Disable";
 			this.label39.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.label39.MouseHover += new System.EventHandler(this.PMACMouseHover);
@@ -248,7 +248,7 @@ namespace PMACStat
 			this.label45.Location = new System.Drawing.Point(8, 27);
 			this.label45.Name = "label45";
 			this.label45.Size = new System.Drawing.Size(34, 13);
-			this.label45.TabIndex = bMoveZAxisToUnclamped;
+			this.label45.TabIndex = 41;
 			this.label45.Text = "I5113";
 			// 
 			// label51
@@ -357,7 +357,7 @@ namespace PMACStat
 			this.label79.Location = new System.Drawing.Point(100, 84);
 			this.label79.Name = "label79";
 			this.label79.Size = new System.Drawing.Size(108, 13);
-			this.label79.TabIndex = bMoveToolChangerIn;
+			this.label79.TabIndex = 30;
 			this.label79.Text = "Default S-Curve Time";
 			this.label79.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.label79.MouseHover += new System.EventHandler(this.PMACMouseHover);
@@ -402,7 +402,7 @@ namespace PMACStat
 			// cbJogSpeedForRapid
 			// 
 			this.cbJogSpeedForRapid.AutoSize = true;
-			this.cbJogSpeedForRapid.Location = new System.Drawing.Point(bOrientOff, 148);
+			this.cbJogSpeedForRapid.Location = new System.Drawing.Point(37, 148);
 			this.cbJogSpeedForRapid.Name = "cbJogSpeedForRapid";
 			this.cbJogSpeedForRapid.Size = new System.Drawing.Size(183, 17);
 			this.cbJogSpeedForRapid.TabIndex = 62;
@@ -417,8 +417,8 @@ namespace PMACStat
 			this.textBox19.Location = new System.Drawing.Point(42, 119);
 			this.textBox19.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox19.Name = "textBox19";
-			this.textBox19.Size = new System.Drawing.Size(53, bRotateCarousel);
-			this.textBox19.TabIndex = bRotateCarousel;
+			this.textBox19.Size = new System.Drawing.Size(53, 20);
+			this.textBox19.TabIndex = 20;
 			this.textBox19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox19.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.textBox19.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
@@ -430,7 +430,7 @@ namespace PMACStat
 			this.textBox18.Location = new System.Drawing.Point(42, 100);
 			this.textBox18.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox18.Name = "textBox18";
-			this.textBox18.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox18.Size = new System.Drawing.Size(53, 20);
 			this.textBox18.TabIndex = 19;
 			this.textBox18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox18.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -443,7 +443,7 @@ namespace PMACStat
 			this.textBox17.Location = new System.Drawing.Point(42, 81);
 			this.textBox17.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox17.Name = "textBox17";
-			this.textBox17.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox17.Size = new System.Drawing.Size(53, 20);
 			this.textBox17.TabIndex = 18;
 			this.textBox17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox17.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -456,7 +456,7 @@ namespace PMACStat
 			this.textBox16.Location = new System.Drawing.Point(42, 62);
 			this.textBox16.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox16.Name = "textBox16";
-			this.textBox16.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox16.Size = new System.Drawing.Size(53, 20);
 			this.textBox16.TabIndex = 17;
 			this.textBox16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox16.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -469,7 +469,7 @@ namespace PMACStat
 			this.textBox15.Location = new System.Drawing.Point(42, 43);
 			this.textBox15.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox15.Name = "textBox15";
-			this.textBox15.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox15.Size = new System.Drawing.Size(53, 20);
 			this.textBox15.TabIndex = 16;
 			this.textBox15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox15.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -479,10 +479,10 @@ namespace PMACStat
 			// 
 			// textBox14
 			// 
-			this.textBox14.Location = new System.Drawing.Point(42, bRotateCarouselOneCCW);
+			this.textBox14.Location = new System.Drawing.Point(42, 24);
 			this.textBox14.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox14.Name = "textBox14";
-			this.textBox14.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox14.Size = new System.Drawing.Size(53, 20);
 			this.textBox14.TabIndex = 15;
 			this.textBox14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox14.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -496,7 +496,7 @@ namespace PMACStat
 			this.label42.Location = new System.Drawing.Point(8, 27);
 			this.label42.Name = "label42";
 			this.label42.Size = new System.Drawing.Size(27, 13);
-			this.label42.TabIndex = bMoveZAxisToUnclamped;
+			this.label42.TabIndex = 41;
 			this.label42.Text = "Ix19";
 			// 
 			// label48
@@ -516,7 +516,7 @@ namespace PMACStat
 			this.label55.Location = new System.Drawing.Point(100, 122);
 			this.label55.Name = "label55";
 			this.label55.Size = new System.Drawing.Size(66, 13);
-			this.label55.TabIndex = bRotateCarousel;
+			this.label55.TabIndex = 20;
 			this.label55.Text = "Home Offset";
 			this.label55.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
 			this.label55.MouseHover += new System.EventHandler(this.PMACMouseHover);
@@ -633,10 +633,10 @@ namespace PMACStat
 			// 
 			// textBox6
 			// 
-			this.textBox6.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 78);
+			this.textBox6.Location = new System.Drawing.Point(41, 78);
 			this.textBox6.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox6.Name = "textBox6";
-			this.textBox6.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox6.Size = new System.Drawing.Size(53, 20);
 			this.textBox6.TabIndex = 14;
 			this.textBox6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox6.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -646,10 +646,10 @@ namespace PMACStat
 			// 
 			// textBox5
 			// 
-			this.textBox5.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 59);
+			this.textBox5.Location = new System.Drawing.Point(41, 59);
 			this.textBox5.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox5.Name = "textBox5";
-			this.textBox5.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox5.Size = new System.Drawing.Size(53, 20);
 			this.textBox5.TabIndex = 13;
 			this.textBox5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox5.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -659,10 +659,10 @@ namespace PMACStat
 			// 
 			// textBox4
 			// 
-			this.textBox4.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, bMoveZAxisToToolChange);
+			this.textBox4.Location = new System.Drawing.Point(41, 40);
 			this.textBox4.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox4.Name = "textBox4";
-			this.textBox4.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox4.Size = new System.Drawing.Size(53, 20);
 			this.textBox4.TabIndex = 12;
 			this.textBox4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox4.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -672,10 +672,10 @@ namespace PMACStat
 			// 
 			// textBox3
 			// 
-			this.textBox3.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 21);
+			this.textBox3.Location = new System.Drawing.Point(41, 21);
 			this.textBox3.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox3.Name = "textBox3";
-			this.textBox3.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox3.Size = new System.Drawing.Size(53, 20);
 			this.textBox3.TabIndex = 11;
 			this.textBox3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox3.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -700,13 +700,13 @@ namespace PMACStat
 			this.label36.Location = new System.Drawing.Point(9, 80);
 			this.label36.Name = "label36";
 			this.label36.Size = new System.Drawing.Size(27, 13);
-			this.label36.TabIndex = bOrientOff;
+			this.label36.TabIndex = 37;
 			this.label36.Text = "Ix08";
 			// 
 			// label27
 			// 
 			this.label27.AutoSize = true;
-			this.label27.Location = new System.Drawing.Point(9, bRotateCarouselOneCW);
+			this.label27.Location = new System.Drawing.Point(9, 23);
 			this.label27.Name = "label27";
 			this.label27.Size = new System.Drawing.Size(27, 13);
 			this.label27.TabIndex = 28;
@@ -715,7 +715,7 @@ namespace PMACStat
 			// label26
 			// 
 			this.label26.AutoSize = true;
-			this.label26.Location = new System.Drawing.Point(101, bRotateCarouselOneCW);
+			this.label26.Location = new System.Drawing.Point(101, 23);
 			this.label26.Name = "label26";
 			this.label26.Size = new System.Drawing.Size(120, 13);
 			this.label26.TabIndex = 11;
@@ -824,10 +824,10 @@ namespace PMACStat
 			// 
 			// textBox28
 			// 
-			this.textBox28.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 245);
+			this.textBox28.Location = new System.Drawing.Point(41, 245);
 			this.textBox28.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox28.Name = "textBox28";
-			this.textBox28.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox28.Size = new System.Drawing.Size(53, 20);
 			this.textBox28.TabIndex = 77;
 			this.textBox28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox28.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -855,10 +855,10 @@ namespace PMACStat
 			// 
 			// textBox27
 			// 
-			this.textBox27.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 207);
+			this.textBox27.Location = new System.Drawing.Point(41, 207);
 			this.textBox27.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox27.Name = "textBox27";
-			this.textBox27.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox27.Size = new System.Drawing.Size(53, 20);
 			this.textBox27.TabIndex = 74;
 			this.textBox27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox27.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -886,10 +886,10 @@ namespace PMACStat
 			// 
 			// textBox26
 			// 
-			this.textBox26.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 226);
+			this.textBox26.Location = new System.Drawing.Point(41, 226);
 			this.textBox26.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox26.Name = "textBox26";
-			this.textBox26.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox26.Size = new System.Drawing.Size(53, 20);
 			this.textBox26.TabIndex = 10;
 			this.textBox26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox26.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -899,10 +899,10 @@ namespace PMACStat
 			// 
 			// textBox2
 			// 
-			this.textBox2.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 56);
+			this.textBox2.Location = new System.Drawing.Point(41, 56);
 			this.textBox2.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox2.Name = "textBox2";
-			this.textBox2.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox2.Size = new System.Drawing.Size(53, 20);
 			this.textBox2.TabIndex = 2;
 			this.textBox2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox2.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -923,10 +923,10 @@ namespace PMACStat
 			// 
 			// textBox1
 			// 
-			this.textBox1.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 38);
+			this.textBox1.Location = new System.Drawing.Point(41, 38);
 			this.textBox1.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox1.Name = "textBox1";
-			this.textBox1.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox1.Size = new System.Drawing.Size(53, 20);
 			this.textBox1.TabIndex = 1;
 			this.textBox1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox1.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -936,10 +936,10 @@ namespace PMACStat
 			// 
 			// textBox13
 			// 
-			this.textBox13.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 189);
+			this.textBox13.Location = new System.Drawing.Point(41, 189);
 			this.textBox13.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox13.Name = "textBox13";
-			this.textBox13.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox13.Size = new System.Drawing.Size(53, 20);
 			this.textBox13.TabIndex = 9;
 			this.textBox13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox13.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -950,7 +950,7 @@ namespace PMACStat
 			// Settings00
 			// 
 			this.Settings00.AutoSize = true;
-			this.Settings00.Location = new System.Drawing.Point(62, bRotateCarousel);
+			this.Settings00.Location = new System.Drawing.Point(62, 20);
 			this.Settings00.Name = "Settings00";
 			this.Settings00.Size = new System.Drawing.Size(118, 17);
 			this.Settings00.TabIndex = 0;
@@ -963,10 +963,10 @@ namespace PMACStat
 			// 
 			// textBox12
 			// 
-			this.textBox12.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 170);
+			this.textBox12.Location = new System.Drawing.Point(41, 170);
 			this.textBox12.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox12.Name = "textBox12";
-			this.textBox12.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox12.Size = new System.Drawing.Size(53, 20);
 			this.textBox12.TabIndex = 8;
 			this.textBox12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox12.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -987,10 +987,10 @@ namespace PMACStat
 			// 
 			// textBox11
 			// 
-			this.textBox11.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 151);
+			this.textBox11.Location = new System.Drawing.Point(41, 151);
 			this.textBox11.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox11.Name = "textBox11";
-			this.textBox11.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox11.Size = new System.Drawing.Size(53, 20);
 			this.textBox11.TabIndex = 7;
 			this.textBox11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox11.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -1009,10 +1009,10 @@ namespace PMACStat
 			// 
 			// textBox10
 			// 
-			this.textBox10.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 132);
+			this.textBox10.Location = new System.Drawing.Point(41, 132);
 			this.textBox10.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox10.Name = "textBox10";
-			this.textBox10.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox10.Size = new System.Drawing.Size(53, 20);
 			this.textBox10.TabIndex = 6;
 			this.textBox10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox10.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -1023,7 +1023,7 @@ namespace PMACStat
 			// label14
 			// 
 			this.label14.AutoSize = true;
-			this.label14.Location = new System.Drawing.Point(8, bRotateCarousel);
+			this.label14.Location = new System.Drawing.Point(8, 20);
 			this.label14.Name = "label14";
 			this.label14.Size = new System.Drawing.Size(27, 13);
 			this.label14.TabIndex = 19;
@@ -1041,18 +1041,18 @@ namespace PMACStat
 			// label15
 			// 
 			this.label15.AutoSize = true;
-			this.label15.Location = new System.Drawing.Point(100, bRotateCarouselOneCW);
+			this.label15.Location = new System.Drawing.Point(100, 23);
 			this.label15.Name = "label15";
 			this.label15.Size = new System.Drawing.Size(76, 13);
-			this.label15.TabIndex = bRotateCarousel;
+			this.label15.TabIndex = 20;
 			this.label15.Text = "Activate Motor";
 			// 
 			// textBox9
 			// 
-			this.textBox9.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 113);
+			this.textBox9.Location = new System.Drawing.Point(41, 113);
 			this.textBox9.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox9.Name = "textBox9";
-			this.textBox9.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox9.Size = new System.Drawing.Size(53, 20);
 			this.textBox9.TabIndex = 5;
 			this.textBox9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox9.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -1063,7 +1063,7 @@ namespace PMACStat
 			// label20
 			// 
 			this.label20.AutoSize = true;
-			this.label20.Location = new System.Drawing.Point(100, bMoveZAxisToUnclamped);
+			this.label20.Location = new System.Drawing.Point(100, 41);
 			this.label20.Name = "label20";
 			this.label20.Size = new System.Drawing.Size(112, 13);
 			this.label20.TabIndex = 1;
@@ -1073,10 +1073,10 @@ namespace PMACStat
 			// 
 			// textBox8
 			// 
-			this.textBox8.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 94);
+			this.textBox8.Location = new System.Drawing.Point(41, 94);
 			this.textBox8.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox8.Name = "textBox8";
-			this.textBox8.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox8.Size = new System.Drawing.Size(53, 20);
 			this.textBox8.TabIndex = 4;
 			this.textBox8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox8.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -1087,7 +1087,7 @@ namespace PMACStat
 			// label21
 			// 
 			this.label21.AutoSize = true;
-			this.label21.Location = new System.Drawing.Point(8, bMoveZAxisToUnclamped);
+			this.label21.Location = new System.Drawing.Point(8, 41);
 			this.label21.Name = "label21";
 			this.label21.Size = new System.Drawing.Size(27, 13);
 			this.label21.TabIndex = 22;
@@ -1095,10 +1095,10 @@ namespace PMACStat
 			// 
 			// textBox7
 			// 
-			this.textBox7.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 75);
+			this.textBox7.Location = new System.Drawing.Point(41, 75);
 			this.textBox7.Margin = new System.Windows.Forms.Padding(0);
 			this.textBox7.Name = "textBox7";
-			this.textBox7.Size = new System.Drawing.Size(53, bRotateCarousel);
+			this.textBox7.Size = new System.Drawing.Size(53, 20);
 			this.textBox7.TabIndex = 3;
 			this.textBox7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.textBox7.MouseLeave += new System.EventHandler(this.ClearStatusLabel);
@@ -1132,7 +1132,7 @@ namespace PMACStat
 			this.label31.Location = new System.Drawing.Point(8, 78);
 			this.label31.Name = "label31";
 			this.label31.Size = new System.Drawing.Size(27, 13);
-			this.label31.TabIndex = bMoveZAxisToUnclamped;
+			this.label31.TabIndex = 41;
 			this.label31.Text = "Ix11";
 			// 
 			// label43

@@ -165,7 +165,7 @@ namespace PMACStat
             this.groupBox22.Location = new System.Drawing.Point(2, 135);
             this.groupBox22.Name = "groupBox22";
             this.groupBox22.Size = new System.Drawing.Size(214, 81);
-            this.groupBox22.TabIndex = bClampTool;
+            this.groupBox22.TabIndex = 35;
             this.groupBox22.TabStop = false;
             this.groupBox22.Text = "Lights";
             // 
@@ -694,8 +694,8 @@ namespace PMACStat
             // 
             this.butCalibrateSpindle.Location = new System.Drawing.Point(25, 28);
             this.butCalibrateSpindle.Name = "butCalibrateSpindle";
-            this.butCalibrateSpindle.Size = new System.Drawing.Size(86, bRotateCarouselOneCW);
-            this.butCalibrateSpindle.TabIndex = bRotateCarouselOneCW;
+            this.butCalibrateSpindle.Size = new System.Drawing.Size(86, 23);
+            this.butCalibrateSpindle.TabIndex = 23;
             this.butCalibrateSpindle.Text = "Start";
             this.butCalibrateSpindle.UseVisualStyleBackColor = true;
             this.butCalibrateSpindle.Click += new System.EventHandler(this.butCalibrateSpindle_Click);
@@ -724,9 +724,9 @@ namespace PMACStat
             // 
             // butSetOrient
             // 
-            this.butSetOrient.Location = new System.Drawing.Point(bRotateCarousel, 88);
+            this.butSetOrient.Location = new System.Drawing.Point(20, 88);
             this.butSetOrient.Name = "butSetOrient";
-            this.butSetOrient.Size = new System.Drawing.Size(73, bRotateCarouselOneCW);
+            this.butSetOrient.Size = new System.Drawing.Size(73, 23);
             this.butSetOrient.TabIndex = 28;
             this.butSetOrient.Text = "Set Offset";
             this.butSetOrient.UseVisualStyleBackColor = true;
@@ -800,7 +800,7 @@ namespace PMACStat
             this.lbEnterCurrent.Enabled = false;
             this.lbEnterCurrent.Location = new System.Drawing.Point(113, 95);
             this.lbEnterCurrent.Name = "lbEnterCurrent";
-            this.lbEnterCurrent.Size = new System.Drawing.Size(108, bMoveToolChangerIn);
+            this.lbEnterCurrent.Size = new System.Drawing.Size(108, 30);
             this.lbEnterCurrent.TabIndex = 336;
             this.lbEnterCurrent.Text = "Enter Current Value Press Continue";
             this.lbEnterCurrent.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -811,7 +811,7 @@ namespace PMACStat
             this.tbSpindleCurrentValue.Enabled = false;
             this.tbSpindleCurrentValue.Location = new System.Drawing.Point(224, 101);
             this.tbSpindleCurrentValue.Name = "tbSpindleCurrentValue";
-            this.tbSpindleCurrentValue.Size = new System.Drawing.Size(47, bRotateCarousel);
+            this.tbSpindleCurrentValue.Size = new System.Drawing.Size(47, 20);
             this.tbSpindleCurrentValue.TabIndex = 335;
             this.tbSpindleCurrentValue.TextChanged += new System.EventHandler(this.tbSpindleCurrentValue_TextChanged);
             // 
@@ -851,7 +851,7 @@ namespace PMACStat
             // 
             this.butCalibrateSpindleCurrent.Location = new System.Drawing.Point(22, 39);
             this.butCalibrateSpindleCurrent.Name = "butCalibrateSpindleCurrent";
-            this.butCalibrateSpindleCurrent.Size = new System.Drawing.Size(86, bRotateCarouselOneCW);
+            this.butCalibrateSpindleCurrent.Size = new System.Drawing.Size(86, 23);
             this.butCalibrateSpindleCurrent.TabIndex = 331;
             this.butCalibrateSpindleCurrent.Text = "Start";
             this.butCalibrateSpindleCurrent.UseVisualStyleBackColor = true;
@@ -861,7 +861,7 @@ namespace PMACStat
             // 
             this.butEditCalibration.Location = new System.Drawing.Point(7, 248);
             this.butEditCalibration.Name = "butEditCalibration";
-            this.butEditCalibration.Size = new System.Drawing.Size(64, bRotateCarouselOneCW);
+            this.butEditCalibration.Size = new System.Drawing.Size(64, 23);
             this.butEditCalibration.TabIndex = 27;
             this.butEditCalibration.Text = "Edit";
             this.butEditCalibration.UseVisualStyleBackColor = true;
@@ -924,7 +924,7 @@ namespace PMACStat
             // 
             this.butSpinStop.Location = new System.Drawing.Point(43, 61);
             this.butSpinStop.Name = "butSpinStop";
-            this.butSpinStop.Size = new System.Drawing.Size(50, bRotateCarouselOneCW);
+            this.butSpinStop.Size = new System.Drawing.Size(50, 23);
             this.butSpinStop.TabIndex = 18;
             this.butSpinStop.Text = "Stop";
             this.butSpinStop.UseVisualStyleBackColor = true;
@@ -936,7 +936,7 @@ namespace PMACStat
             this.lMaxRPM.Location = new System.Drawing.Point(121, 29);
             this.lMaxRPM.Name = "lMaxRPM";
             this.lMaxRPM.Size = new System.Drawing.Size(80, 13);
-            this.lMaxRPM.TabIndex = bRotateCarouselOneCCW;
+            this.lMaxRPM.TabIndex = 24;
             this.lMaxRPM.Text = "NOT Calibrated";
             // 
             // lSpinSpeed
@@ -959,7 +959,7 @@ namespace PMACStat
             this.lbLedSpinRev.LedColorOff = System.Drawing.Color.Empty;
             this.lbLedSpinRev.LedColorOn = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
             this.lbLedSpinRev.LedSize = new System.Drawing.SizeF(14F, 14F);
-            this.lbLedSpinRev.Location = new System.Drawing.Point(bRotateCarouselOneCW, 97);
+            this.lbLedSpinRev.Location = new System.Drawing.Point(23, 97);
             this.lbLedSpinRev.Margin = new System.Windows.Forms.Padding(0);
             this.lbLedSpinRev.Name = "lbLedSpinRev";
             this.lbLedSpinRev.Renderer = null;

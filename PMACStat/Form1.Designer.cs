@@ -786,7 +786,7 @@ namespace PMACStat {
             "6"});
             this.cbMotorNumber.Location = new System.Drawing.Point(50, 11);
             this.cbMotorNumber.Name = "cbMotorNumber";
-            this.cbMotorNumber.Size = new System.Drawing.Size(bClampTool, 21);
+            this.cbMotorNumber.Size = new System.Drawing.Size(35, 21);
             this.cbMotorNumber.TabIndex = 69;
             this.cbMotorNumber.Text = "1";
             this.cbMotorNumber.SelectedIndexChanged += new System.EventHandler(this.cbMotorNumber_SelectedIndexChanged);
@@ -808,7 +808,7 @@ namespace PMACStat {
             // 
             // textBoxSRV28
             // 
-            this.textBoxSRV28.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, bClampTool);
+            this.textBoxSRV28.Location = new System.Drawing.Point(41, 35);
             this.textBoxSRV28.Margin = new System.Windows.Forms.Padding(0);
             this.textBoxSRV28.Name = "textBoxSRV28";
             this.textBoxSRV28.Size = new System.Drawing.Size(53, 20);
@@ -833,13 +833,13 @@ namespace PMACStat {
             this.label92.AutoSize = true;
             this.label92.Location = new System.Drawing.Point(7, 38);
             this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(bMoveToolChangerOut, 13);
+            this.label92.Size = new System.Drawing.Size(33, 13);
             this.label92.TabIndex = 76;
             this.label92.Text = "I70x6";
             // 
             // textBoxSRV27
             // 
-            this.textBoxSRV27.Location = new System.Drawing.Point(bMoveZAxisToUnclamped, 16);
+            this.textBoxSRV27.Location = new System.Drawing.Point(41, 16);
             this.textBoxSRV27.Margin = new System.Windows.Forms.Padding(0);
             this.textBoxSRV27.Name = "textBoxSRV27";
             this.textBoxSRV27.Size = new System.Drawing.Size(53, 20);
@@ -864,7 +864,7 @@ namespace PMACStat {
             this.label86.AutoSize = true;
             this.label86.Location = new System.Drawing.Point(7, 19);
             this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(bMoveToolChangerOut, 13);
+            this.label86.Size = new System.Drawing.Size(33, 13);
             this.label86.TabIndex = 73;
             this.label86.Text = "I70x0";
             // 
@@ -910,7 +910,7 @@ namespace PMACStat {
             // M7324OTDisable
             // 
             this.M7324OTDisable.AutoSize = true;
-            this.M7324OTDisable.Location = new System.Drawing.Point(bOrientOff, 20);
+            this.M7324OTDisable.Location = new System.Drawing.Point(37, 20);
             this.M7324OTDisable.Name = "M7324OTDisable";
             this.M7324OTDisable.Size = new System.Drawing.Size(149, 17);
             this.M7324OTDisable.TabIndex = 61;
@@ -925,7 +925,7 @@ namespace PMACStat {
             // cbContinueOnDP
             // 
             this.cbContinueOnDP.AutoSize = true;
-            this.cbContinueOnDP.Location = new System.Drawing.Point(bOrientOff, 52);
+            this.cbContinueOnDP.Location = new System.Drawing.Point(37, 52);
             this.cbContinueOnDP.Name = "cbContinueOnDP";
             this.cbContinueOnDP.Size = new System.Drawing.Size(164, 17);
             this.cbContinueOnDP.TabIndex = 63;
@@ -940,7 +940,7 @@ namespace PMACStat {
             // cbDPLimitEna
             // 
             this.cbDPLimitEna.AutoSize = true;
-            this.cbDPLimitEna.Location = new System.Drawing.Point(bOrientOff, 68);
+            this.cbDPLimitEna.Location = new System.Drawing.Point(37, 68);
             this.cbDPLimitEna.Name = "cbDPLimitEna";
             this.cbDPLimitEna.Size = new System.Drawing.Size(162, 17);
             this.cbDPLimitEna.TabIndex = 64;
@@ -955,7 +955,7 @@ namespace PMACStat {
             // cbOvertravelDis
             // 
             this.cbOvertravelDis.AutoSize = true;
-            this.cbOvertravelDis.Location = new System.Drawing.Point(bOrientOff, bOrientSpindle);
+            this.cbOvertravelDis.Location = new System.Drawing.Point(37, 36);
             this.cbOvertravelDis.Name = "cbOvertravelDis";
             this.cbOvertravelDis.Size = new System.Drawing.Size(137, 17);
             this.cbOvertravelDis.TabIndex = 60;
@@ -1078,7 +1078,7 @@ namespace PMACStat {
             this.label83.Location = new System.Drawing.Point(9, 23);
             this.label83.Name = "label83";
             this.label83.Size = new System.Drawing.Size(27, 13);
-            this.label83.TabIndex = bMoveZAxisToUnclamped;
+            this.label83.TabIndex = 41;
             this.label83.Text = "Ix30";
             // 
             // label85
