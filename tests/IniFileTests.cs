@@ -13,7 +13,7 @@ public abstract class TempIniTest : IDisposable
 {
     protected TempIniTest()
     {
-        IniFile.path = Path.Combine(Path.GetTempPath(), "h1-" + Guid.NewGuid().ToString("N") + ".ini");
+        IniFile.path = Path.Combine(Path.GetTempPath(), "TempIniTest-" + Guid.NewGuid().ToString("N") + ".ini");
     }
 
     public void Dispose()

@@ -536,11 +536,11 @@ public partial class LBButton : System.Windows.Forms.Control
         }
       }
     Invalidate();
-    LBButtonEventArgs e1 = new LBButtonEventArgs();
-    e1.State = State;
+    LBButtonEventArgs args = new LBButtonEventArgs();
+    args.State = State;
     // The State setter never raises the event, so it only fires from mouse input here and in
     // OnMouseUp.
-    OnButtonChangeState(e1);
+    OnButtonChangeState(args);
     }
 
 
@@ -556,9 +556,9 @@ public partial class LBButton : System.Windows.Forms.Control
       {
       State = ButtonState.Normal;
       Invalidate();
-      LBButtonEventArgs e1 = new LBButtonEventArgs();
-      e1.State = State;
-      OnButtonChangeState(e1);
+      LBButtonEventArgs args = new LBButtonEventArgs();
+      args.State = State;
+      OnButtonChangeState(args);
       }
 
     }
@@ -572,11 +572,10 @@ public partial class LBButton : System.Windows.Forms.Control
     float marginy;
     float drawwidth;
     float drawHeight;
-    Size sz = this.Size;
     // Centres the body in the control. Example: a 120x80 control with ButtonSize 100x50 gives
     // margins of 10 and 15. A ButtonSize larger than the control gives negative margins.
-    marginx = (float)((float)(sz.Width - buttonSize.Width) / 2.0);
-    marginy = (float)((float)(Size.Height - buttonSize.Height) / 2.0);
+    marginx = (Size.Width - buttonSize.Width) / 2F;
+    marginy = (Size.Height - buttonSize.Height) / 2F;
     drawwidth = buttonSize.Width;
     drawHeight = buttonSize.Height;
     // Scale is relative to a 200-unit reference. Example: ButtonSize 100x50 gives 0.25.
