@@ -153,7 +153,7 @@ namespace PMACStat.Tests
         [Fact]
         public void StartsConnectedToTheController()
         {
-            Form1 form = MainForm.Get();
+            MainForm.Get();
             Assert.True(PMACSupport.IsAlive);
             Assert.Equal("Connected", MainForm.Field<System.Windows.Forms.ToolStripStatusLabel>("toolStripConnect").Text);
             Assert.Equal("Maximum 8050 rpm", MainForm.Field<System.Windows.Forms.Label>("lMaxRPM").Text);
