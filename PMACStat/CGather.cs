@@ -211,7 +211,7 @@ namespace PMACStat
         public void GatherDataFunc()
         {
             double intervalsecs;
-            double InitialTime = 0;
+            double InitialSpindlePos = 0;
             try
             {
                 bool InitSerializeIndex;
@@ -265,18 +265,18 @@ namespace PMACStat
                             // Alloc data 
                             GatherDataNext.GatherData(gathertime);
 
-                            // InitialTime is captured only on the first sample after InitStats is
+                            // InitialSpindlePos is captured only on the first sample after InitStats is
                             // set, which happens at startup, after gathering stops, and whenever
                             // adding is disabled.
                             if (InitStats == true)
                             {
-                                InitialTime = GatherDataNext.ActualPos.GetS();
+                                InitialSpindlePos = GatherDataNext.ActualPos.GetS();
                                 InitStats = false;
                             }
 
                             // Positions are stored relative to the first sample of a run, e.g. a
                             // first reading of 120.5 and a later one of 123.0 is stored as 2.5.
-                            GatherDataNext.ActualPos.SetS(GatherDataNext.ActualPos.GetS() - InitialTime);
+                            GatherDataNext.ActualPos.SetS(GatherDataNext.ActualPos.GetS() - InitialSpindlePos);
 
                             // Save
                             GatherRingBuffer.AddRec(GatherDataNext);

@@ -44,13 +44,13 @@ namespace PMACStat
             Items.UseField[(int)GatherFieldType.SpindleForward] = true;
             Items.UseField[(int)GatherFieldType.SpindleReverse] = true;
 
-            Random arg, deg, agd;
+            Random red, green, blue;
 
             // The seeds differ (ticks, ticks*3, ticks/2, each truncated to int), so the red, green
             // and blue channels don't follow one sequence.
-            arg = new Random((int)DateTime.Now.Ticks);
-            deg = new Random((int)(DateTime.Now.Ticks * 3));
-            agd = new Random((int)(DateTime.Now.Ticks / 2));
+            red = new Random((int)DateTime.Now.Ticks);
+            green = new Random((int)(DateTime.Now.Ticks * 3));
+            blue = new Random((int)(DateTime.Now.Ticks / 2));
 
             for (int i = 0; i < GatherItemsDialog.FieldNameDefaults.Length; i++)
             {
@@ -60,7 +60,7 @@ namespace PMACStat
             for (int i = 0; i < GatherItemsDialog.FieldNameDefaults.Length; i++)
             {
                 // Opaque, with each channel in 0..255.
-                Items.CurveColor[i] = Color.FromArgb(255, arg.Next(256), deg.Next(256), agd.Next(256));
+                Items.CurveColor[i] = Color.FromArgb(255, red.Next(256), green.Next(256), blue.Next(256));
             }
 
             // Empty names replace the "0".."3" set by the GatherItems constructor.
