@@ -275,25 +275,25 @@ namespace PMACStat
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.ActualVel.SetX(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[0] * 25.4)));
+                            rec.ActualVel.SetX(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.XAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.ActualVel.SetY(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[1] * 25.4)));
+                            rec.ActualVel.SetY(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.YAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.ActualVel.SetZ(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[2] * 25.4)));
+                            rec.ActualVel.SetZ(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.ZAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.ActualVel.SetA(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[3] * 25.4)));
+                            rec.ActualVel.SetA(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.AAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
@@ -353,7 +353,7 @@ namespace PMACStat
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.ActualVel.SetS(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / PMACSupport.EncRes[4]));
+                            rec.ActualVel.SetS(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / PMACSupport.EncRes[(int)PMACSupport.PMACAxis.Spindle]));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
@@ -408,25 +408,25 @@ namespace PMACStat
 
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.DesiredVel.SetX(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[0] * 25.4)));
+                            rec.DesiredVel.SetX(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.XAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.DesiredVel.SetY(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[1] * 25.4)));
+                            rec.DesiredVel.SetY(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.YAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.DesiredVel.SetZ(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[2] * 25.4)));
+                            rec.DesiredVel.SetZ(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.ZAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
                         if (iFieldAvailable[iIdx])
                         {
-                            rec.DesiredVel.SetA(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[3] * 25.4)));
+                            rec.DesiredVel.SetA(Convert.ToDouble(items[(iRIdx[iIdx]) - 1]) / (PMACSupport.ServoUpdateRate * 60000.0 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.AAxis] * 25.4)));
                             this.DataAvailable[iIdx] = true;
                         }
                         iIdx++;
@@ -552,113 +552,113 @@ namespace PMACStat
 
                     st = st + rec.BufferIndex.ToString() + "\t";
                     st = st + (rec.TimeStamp - time_shift).ToString("F6") + "\t";
-                    if ((items.UseField[2])||(items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.ActualXAxis])||(items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.ActualPos.GetX(), PMACSupport.PMACAxis.XAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[3]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.ActualYAxis]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.ActualPos.GetY(), PMACSupport.PMACAxis.YAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[4]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.ActualZAxis]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.ActualPos.GetZ(), PMACSupport.PMACAxis.ZAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[5]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.ActualAAxis]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.ActualPos.GetA(), PMACSupport.PMACAxis.AAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[6]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.VelocityXAxis]) || (items.UseAll))
                     {
                         st = st + (rec.ActualVel.GetX() *
                             (PMACSupport.ServoUpdateRate * 60000 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.XAxis] * 25.4))).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[7]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.VelocityYAxis]) || (items.UseAll))
                     {
 
                         st = st + (rec.ActualVel.GetY() *
                             (PMACSupport.ServoUpdateRate * 60000 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.YAxis] * 25.4))).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[8]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.VelocityZAxis]) || (items.UseAll))
                     {
                         st = st + (rec.ActualVel.GetZ() *
                             (PMACSupport.ServoUpdateRate * 60000 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.ZAxis] * 25.4))).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[9]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.VelocityAAxis]) || (items.UseAll))
                     {
                         st = st + (rec.ActualVel.GetA() *
                             (PMACSupport.ServoUpdateRate * 60000 / (PMACSupport.EncRes[(int)PMACSupport.PMACAxis.AAxis] * 25.4))).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[10]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.FollowErrorXAxis]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.FollowError.GetX(), PMACSupport.PMACAxis.XAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[11]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.FollowErrorYAxis]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.FollowError.GetY(), PMACSupport.PMACAxis.YAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[12]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.FollowErrorZAxis]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.FollowError.GetZ(), PMACSupport.PMACAxis.ZAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[13]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.FollowErrorAAxis]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.FollowError.GetA(), PMACSupport.PMACAxis.AAxis).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[14]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.CurrentXAxis]) || (items.UseAll))
                     {
                         st = st + rec.Current.GetX().ToString() + "\t";
                     }
-                    if ((items.UseField[15]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.CurrentYAxis]) || (items.UseAll))
                     {
                         st = st + rec.Current.GetY().ToString() + "\t";
                     }
-                    if ((items.UseField[16]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.CurrentZAxis]) || (items.UseAll))
                     {
                         st = st + rec.Current.GetZ().ToString() + "\t";
                     }
-                    if ((items.UseField[17]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.CurrentAAxis]) || (items.UseAll))
                     {
                         st = st + rec.Current.GetA() + "\t";
                     }
-                    if ((items.UseField[18]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.SpindlePosition]) || (items.UseAll))
                     {
                         st = st + PMACSupport.GetInchFromDServoUnit(rec.ActualPos.GetS(), PMACSupport.PMACAxis.Spindle).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[19]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.SpindleVelocity]) || (items.UseAll))
                     {
                         st = st + (rec.ActualVel.GetS() *
                             (PMACSupport.ServoUpdateRate * 60000 / PMACSupport.EncRes[(int)PMACSupport.PMACAxis.Spindle])).ToString("F6") + "\t";
                     }
-                    if ((items.UseField[20]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.SpindleForward]) || (items.UseAll))
                     {
                         st = st + rec.SpindleForward.ToString() + "\t";
                     }
-                    if ((items.UseField[21]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.SpindleReverse]) || (items.UseAll))
                     {
                         st = st + rec.SpindleReverse.ToString() + "\t";
                     }
-                    if ((items.UseField[22]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.SpindleAgree]) || (items.UseAll))
                     {
                         st = st + rec.SpindleAgree.ToString() + "\t";
                     }
-                    if ((items.UseField[23]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.SpindleOrient]) || (items.UseAll))
                     {
                         st = st + rec.SpindleOrient.ToString() + "\t";
                     }
-                    if ((items.UseField[24]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.Variable1]) || (items.UseAll))
                     {
                         st = st + rec.Variable1.ToString() + "\t";
                     }
-                    if ((items.UseField[25]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.Variable2]) || (items.UseAll))
                     {
                         st = st + rec.Variable2.ToString() + "\t";
                     }
-                    if ((items.UseField[26]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.Variable3]) || (items.UseAll))
                     {
                         st = st + rec.Variable3.ToString() + "\t";
                     }
-                    if ((items.UseField[27]) || (items.UseAll))
+                    if ((items.UseField[(int)GatherFieldType.Variable4]) || (items.UseAll))
                     {
                         st = st + rec.Variable4;
                     }
