@@ -198,8 +198,7 @@ namespace PMACStat
 
 			const string cmd = "%";   // feedrate percentage
 			PMACSupport.GetResponse(cmd, out feedpctstr);			
-			double feedratepctval = Convert.ToDouble(feedpctstr);
-			return feedratepctval;
+			return Convert.ToDouble(feedpctstr);
 		}
 
 		private void UpdateSpindleIndicators()
@@ -432,10 +431,10 @@ namespace PMACStat
 		private void PMACMouseHover(Object sender, EventArgs e)
 		{
 			int tbindex = ((Control)sender).TabIndex;
-			// Tab indexes above bOrientSpindle are shifted down by 60 and moved past bOrientOff,
+			// Tab indexes above 36 are shifted down by 60 and then up by 37,
 			// so they land further along in TTStrs. Any index outside the array is ignored.
-			if (tbindex > bOrientSpindle)
-				tbindex = tbindex - 60 + bOrientOff;
+			if (tbindex > 36)
+				tbindex = tbindex - 60 + 37;
 			if (tbindex < TTStrs.Length)
 				toolStripStatusLabel3.Text = TTStrs[tbindex];
 
@@ -886,7 +885,7 @@ namespace PMACStat
 
 		public void SelectSpeedStep(int step)
 		{
-			string cmd1;
+			string unitsCmd;
 			string cmd = "P4603=";
 			if (IsRotaryBufferOpen())
 				return;
@@ -895,10 +894,10 @@ namespace PMACStat
 			// P7300 is set to 0 when m_InchMetric is true and 1 otherwise. It is sent before P4603
 			// so the step is read in the right units.
 			if (m_InchMetric)
-				cmd1 = "P7300=0";			// Load Inch Flag = 0
+				unitsCmd = "P7300=0";			// Load Inch Flag = 0
 			else
-				cmd1 = "P7300=1";			// Load Metric Flag = 1
-			PMACSupport.GetResponse(cmd1);
+				unitsCmd = "P7300=1";			// Load Metric Flag = 1
+			PMACSupport.GetResponse(unitsCmd);
 			cmd += JogHome.m_JogStep.ToString();
 
 			PMACSupport.GetResponse(cmd);
@@ -1128,8 +1127,8 @@ namespace PMACStat
 					IVARS[(int)motor-1].xYY [(int)motorParam[indx]] = Math.Round (dblfeedcts, 2).ToString ();
 				}
 			}
-			// get Carousel Direction
-			cmd = setIVarString(motor, bRotateCarouselOneCCW);
+			// get ivar xx24 for motor
+			cmd = setIVarString(motor, 24);
 			PMACSupport.GetResponse(cmd, out response);
 			IVARS[(int)motor - 1].x24 = response.Substring(0, response.Length - 1);
 
@@ -1182,15 +1181,15 @@ namespace PMACStat
 			// I7m00  = 0 pwm dead and comp deadzone
 			// IMm106 = 0 pwm Dead zone cancelation
 			//***************************************
-			string cmd2;
+			string servoCmd;
 			// Builds I7<tens><channel>0 and I7<tens><channel>6, channel 1 to 4 of the servo IC. For
 			// motor 2 this gives I7020 and I7026, and for motor 5 it gives I7110.
-			int tens = (motor > (Int32)(4)) ? 1 : 0;
-			cmd2 = "I7" + tens.ToString() + ((motor - 1) % 4 + 1).ToString() + "0";
-			PMACSupport.GetResponse(cmd2, out response);
+			int tens = (motor > 4) ? 1 : 0;
+			servoCmd = "I7" + tens.ToString() + ((motor - 1) % 4 + 1).ToString() + "0";
+			PMACSupport.GetResponse(servoCmd, out response);
 			IVARS_SRVO[(int)motor - 1].n0 = response.Substring(0, response.Length - 1);
-			cmd2 = "I7" + tens.ToString() + ((motor - 1) % 4 + 1).ToString() + "6";
-			PMACSupport.GetResponse(cmd2, out response);
+			servoCmd = "I7" + tens.ToString() + ((motor - 1) % 4 + 1).ToString() + "6";
+			PMACSupport.GetResponse(servoCmd, out response);
 			IVARS_SRVO[(int)motor - 1].n6 = response.Substring(0, response.Length - 1);
 			UpdateIVarLabels(motor);
 		}

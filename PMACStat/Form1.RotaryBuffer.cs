@@ -47,16 +47,13 @@ namespace PMACStat
                 m_buffer = buffer.Substring(0, index);
                 // Text after the first colon is parsed as a 32-bit integer, e.g. "A:123" gives
                 // 123. Non-numeric text throws FormatException.
-                long io = Convert.ToInt32(buffer.Substring(index + 1));
-                return io;
+                return Convert.ToInt32(buffer.Substring(index + 1));
             }
         }
 
         private void RotaryBufferOpenMessage()
         {
-            MessageBoxButtons buttons = MessageBoxButtons.OK;
-            MessageBoxIcon icon = MessageBoxIcon.Asterisk;
-            MessageBox.Show("Rotary buffer is Open. Tab Pages are deactivated until buffer is closed", "Rotary Buffer Error", buttons, icon);
+            MessageBox.Show("Rotary buffer is Open. Tab Pages are deactivated until buffer is closed", "Rotary Buffer Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         #endregion

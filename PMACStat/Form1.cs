@@ -108,17 +108,17 @@ namespace PMACStat
                     // The spindle uses the same scaling without the 25.4 divisor, so the result is
                     // per revolution rather than per inch.
                     if (myItems.UseField[19]) lists[19].Add(x, (tCGatherData.ActualVel.GetS() * PMACSupport.ServoUpdateRate * 60000.0) / PMACSupport.EncRes[4]); // RPM
-                    if (myItems.UseField[bRotateCarousel]) lists[bRotateCarousel].Add(x, tCGatherData.SpindleForward);
+                    if (myItems.UseField[20]) lists[20].Add(x, tCGatherData.SpindleForward);
                     if (myItems.UseField[21]) lists[21].Add(x, tCGatherData.SpindleReverse);
                     if (myItems.UseField[22]) lists[22].Add(x, tCGatherData.SpindleAgree);
-                    if (myItems.UseField[bRotateCarouselOneCW]) lists[bRotateCarouselOneCW].Add(x, tCGatherData.SpindleOrient);
-                    if (myItems.UseField[bRotateCarouselOneCCW]) lists[bRotateCarouselOneCCW].Add(x, tCGatherData.Variable1);
+                    if (myItems.UseField[23]) lists[23].Add(x, tCGatherData.SpindleOrient);
+                    if (myItems.UseField[24]) lists[24].Add(x, tCGatherData.Variable1);
                     if (myItems.UseField[25]) lists[25].Add(x, tCGatherData.Variable2);
                     if (myItems.UseField[26]) lists[26].Add(x, tCGatherData.Variable3);
                     if (myItems.UseField[27]) lists[27].Add(x, tCGatherData.Variable4);
                     if (myItems.UseField[28]) lists[28].Add(x, (tCGatherData.DesiredVel.GetX() * PMACSupport.ServoUpdateRate * 60000.0) / (PMACSupport.EncRes[0] * 25.4)); //IPM
                     if (myItems.UseField[29]) lists[29].Add(x, (tCGatherData.DesiredVel.GetY() * PMACSupport.ServoUpdateRate * 60000.0) / (PMACSupport.EncRes[1] * 25.4)); //IPM
-                    if (myItems.UseField[bMoveToolChangerIn]) lists[bMoveToolChangerIn].Add(x, (tCGatherData.DesiredVel.GetZ() * PMACSupport.ServoUpdateRate * 60000.0) / (PMACSupport.EncRes[2] * 25.4)); //IPM
+                    if (myItems.UseField[30]) lists[30].Add(x, (tCGatherData.DesiredVel.GetZ() * PMACSupport.ServoUpdateRate * 60000.0) / (PMACSupport.EncRes[2] * 25.4)); //IPM
                     if (myItems.UseField[31]) lists[31].Add(x, (tCGatherData.DesiredVel.GetA() * PMACSupport.ServoUpdateRate * 60000.0) / (PMACSupport.EncRes[3] * 25.4)); //IPM
                 }
             }
@@ -204,9 +204,9 @@ namespace PMACStat
                 LineObj MeaanLine = new LineObj(myPane.YAxis.MajorGrid.Color, myPane.XAxis.Scale.Min, medianValue, myPane.XAxis.Scale.Max, medianValue);
                 // The arrows sit at 97.5% of the X span. For example, a span of 0 to 4 puts them
                 // at 3.9.
-                double XAxisMinPoint = myPane.XAxis.Scale.Max - (myPane.XAxis.Scale.Max - myPane.XAxis.Scale.Min) * 0.025;
-                ArrowObj HighArrow = new ArrowObj(this.Gather.GatherRingBuffer.ItemData.HLMColor, 8, XAxisMinPoint, highAvgValue, XAxisMinPoint, lowAvgValue);
-                ArrowObj LowArrow = new ArrowObj(this.Gather.GatherRingBuffer.ItemData.HLMColor, 8, XAxisMinPoint, lowAvgValue, XAxisMinPoint, highAvgValue);
+                double arrowX = myPane.XAxis.Scale.Max - (myPane.XAxis.Scale.Max - myPane.XAxis.Scale.Min) * 0.025;
+                ArrowObj HighArrow = new ArrowObj(this.Gather.GatherRingBuffer.ItemData.HLMColor, 8, arrowX, highAvgValue, arrowX, lowAvgValue);
+                ArrowObj LowArrow = new ArrowObj(this.Gather.GatherRingBuffer.ItemData.HLMColor, 8, arrowX, lowAvgValue, arrowX, highAvgValue);
                 #region Plot Lines
                 myPane.GraphObjList.Add(HighAvgHLN);
                 myPane.GraphObjList.Add(LowAvgHLN);
@@ -467,8 +467,7 @@ namespace PMACStat
 
         private string zg1_PointValueEvent(ZedGraphControl sender, GraphPane pane, CurveItem curve, int iPt)
         {
-            string msg = curve.Label.Text + "\n" + curve.Points[iPt].ToString();
-            return msg;
+            return curve.Label.Text + "\n" + curve.Points[iPt].ToString();
         }
 
         private void zg1_MouseMove(object sender, MouseEventArgs e)
