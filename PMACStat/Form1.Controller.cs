@@ -24,15 +24,15 @@ namespace PMACStat
 			// The controller is opened before any query below; every later call checks IsAlive, so
 			// with no controller the form still loads.
 			InitPMAC();
-			string text = "C:\\PT7";
+			string pt7Root = "C:\\PT7";
 			if (Directory.Exists("P:\\PT7"))
 			{
-				text = "P:\\PT7";
+				pt7Root = "P:\\PT7";
 			}
-			m_SpindleCalibrationPath = text + "\\Config\\SpindleCalibration.cal";
-			m_SpindleCurrentPLCPath = text + "\\Config\\Spindle Load Table.h";
-			Text = Text + " - " + text;
-			IniFile.path = text + "\\PMACStat\\PMACStat.ini";
+			m_SpindleCalibrationPath = pt7Root + "\\Config\\SpindleCalibration.cal";
+			m_SpindleCurrentPLCPath = pt7Root + "\\Config\\Spindle Load Table.h";
+			Text = Text + " - " + pt7Root;
+			IniFile.path = pt7Root + "\\PMACStat\\PMACStat.ini";
 			m_StatCount = 0;
 			m_InchMetric = false;
 			m_MotorNumber = 1;
@@ -45,9 +45,7 @@ namespace PMACStat
 			// ReadSpindleCalibration and SaveSpindleCalibration both rely on that layout.
 			m_SpindleOrientIndex = m_SpindleMaxIndex + 2;
 			string.Format("{0:N}", "M7500");
-			object sender = new object();
-			EventArgs e = new EventArgs();
-			RBConnect_Click(sender, e);
+			RBConnect_Click(new object(), new EventArgs());
 			// Table entries must exist before the calibration code reads them; the header and PMAC
 			// writers index up to 50 entries.
 			for (int i = 0; i < m_SpindleCurrent.Length; i++)
@@ -163,9 +161,9 @@ namespace PMACStat
 			// them counts as soft limits off.
 			for (int i = 0; i < 3; i++)
 			{
-				int num = i + 1;
+				int motor = i + 1;
 				motorstring = "I";
-				motorstring = motorstring + num + "13";
+				motorstring = motorstring + motor + "13";
 				PMACSupport.GetResponse(motorstring, out var value);
 				if (Convert.ToInt32(value) == 0)
 				{
@@ -174,7 +172,7 @@ namespace PMACStat
 					break;
 				}
 				motorstring = "I";
-				motorstring = motorstring + num + "14";
+				motorstring = motorstring + motor + "14";
 				PMACSupport.GetResponse(motorstring, out value);
 				if (Convert.ToInt32(value) == 0)
 				{
@@ -195,15 +193,15 @@ namespace PMACStat
 				// RestoreSoftLimits can write back exactly these values.
 				for (int i = 0; i < 3; i++)
 				{
-					int num = i + 1;
+					int motor = i + 1;
 					string motorstring = "I";
-					motorstring = motorstring + num + "13";
+					motorstring = motorstring + motor + "13";
 					PMACSupport.GetResponse(motorstring, out var value);
 					// Convert.ToInt32 throws on an empty or non-numeric reply, which propagates
 					// out of the constructor.
 					m_PrevSoftLimits[i * 2] = Convert.ToInt32(value);
 					motorstring = "I";
-					motorstring = motorstring + num + "14";
+					motorstring = motorstring + motor + "14";
 					PMACSupport.GetResponse(motorstring, out value);
 					m_PrevSoftLimits[i * 2 + 1] = Convert.ToInt32(value);
 				}
@@ -216,13 +214,13 @@ namespace PMACStat
 			{
 				for (int i = 0; i < 3; i++)
 				{
-					int num = i + 1;
+					int motor = i + 1;
 					string motorstring = "I";
 					string value;
-					motorstring = motorstring + num + "13=" + m_PrevSoftLimits[i * 2];
+					motorstring = motorstring + motor + "13=" + m_PrevSoftLimits[i * 2];
 					PMACSupport.GetResponse(motorstring, out value);
 					motorstring = "I";
-					motorstring = motorstring + num + "14=" + m_PrevSoftLimits[i * 2 + 1];
+					motorstring = motorstring + motor + "14=" + m_PrevSoftLimits[i * 2 + 1];
 					PMACSupport.GetResponse(motorstring, out value);
 				}
 				m_SoftLimitsOn = true;
@@ -327,21 +325,21 @@ namespace PMACStat
 		{
 			// Splitting on null splits on any whitespace, so empty entries appear between
 			// consecutive separators and are skipped below.
-			string[] array = rstr.Split(null);
-			int num = array.Length;
-			if (num > 0)
+			string[] parts = rstr.Split(null);
+			int count = parts.Length;
+			if (count > 0)
 			{
 				// Walking backwards while inserting at index 0 keeps the reply lines in their
 				// received order, with the command line inserted last so it appears on top.
-				for (int num2 = num; num2 > 0; num2--)
+				for (int i = count; i > 0; i--)
 				{
-					if (array[num2 - 1].Length <= 0)
+					if (parts[i - 1].Length <= 0)
 					{
 						continue;
 					}
 					// A reply starting with the bell character is an error reply; ResponseBoxError
 					// decodes its number.
-					string value = ((array[num2 - 1][0] != '\a') ? string.Format("> {0}", array[num2 - 1]) : ResponseBoxError(array[num2 - 1]));
+					string value = ((parts[i - 1][0] != '\a') ? string.Format("> {0}", parts[i - 1]) : ResponseBoxError(parts[i - 1]));
 					ResponseLBox.Items.Insert(0, value);
 				}
 				ResponseLBox.Items.Insert(0, m_cmdstr);
@@ -353,9 +351,8 @@ namespace PMACStat
 		{
 			// Assumes characters 4 to 6 of the reply hold a 1-based error number; it must be
 			// between 1 and the length of ErrStrs, or the lookup throws.
-			short index = Convert.ToInt16(rstr.Substring(4, 3));
-			string arg = ErrStrs[index - 1];
-			return string.Format(">ERROR: {0}", arg);
+			short errorNumber = Convert.ToInt16(rstr.Substring(4, 3));
+			return string.Format(">ERROR: {0}", ErrStrs[errorNumber - 1]);
 		}
 
 		private void SaveBackup()
@@ -364,7 +361,7 @@ namespace PMACStat
 			{
 				return;
 			}
-			string value = "";
+			string backup = "";
 			DateTime now = DateTime.Now;
 			// Name is month-day-year then hour and minute with no separator or padding, e.g.
 			// 3-7-2024 905.ivr for 9:05; 9:05 and 90:5 cannot be told apart, and names can repeat
@@ -377,17 +374,17 @@ namespace PMACStat
 			// The poll timer is paused so its status queries do not interleave with the upload
 			// traffic on the same connection.
 			timer1.Enabled = false;
-			PMACSupport.GetResponse("I100..199", out value);
+			PMACSupport.GetResponse("I100..199", out backup);
 			// The upload only runs while the controller is still alive after the query; if it
 			// drops, the reply to I100..199 is what gets saved.
 			DEVUPLOAD upload = default(DEVUPLOAD);
 			upload.ivar = 1;
 			if (PMACSupport.IsAlive)
 			{
-				PMACSupport.Upload(upload, out value, out var _);
+				PMACSupport.Upload(upload, out backup, out var _);
 			}
 			timer1.Enabled = true;
-			SaveToFile(value, filename);
+			SaveToFile(backup, filename);
 			if (filename.Length > 0)
 			{
 				Process.Start("notepad.exe", filename);
@@ -406,8 +403,8 @@ namespace PMACStat
 
 		public void SaveSpindleCurrentHeader()
 		{
-			double num = 0.0;
-			double num2 = 0.0;
+			double loadConstantSum = 0.0;
+			double rpmConstantSum = 0.0;
 			string text = "";
 			text += "//-----------------------------------------------------------------\r\n";
 			text += "// Spindle Load Table.h - Created : Jdoe\r\n";
@@ -430,9 +427,9 @@ namespace PMACStat
 				// which throws if that text is not a number.
 				for (int i = 0; i < 14; i++)
 				{
-					num += m_SpindleCurrent[i].LoadConstant;
+					loadConstantSum += m_SpindleCurrent[i].LoadConstant;
 				}
-				text = text + "P8110=" + num / 14.0;
+				text = text + "P8110=" + loadConstantSum / 14.0;
 			}
 			else
 			{
@@ -449,9 +446,9 @@ namespace PMACStat
 			// The rpm constant averages entries 1..44, 44 values, skipping entry 0.
 			for (int k = 1; k < 45; k++)
 			{
-				num2 += m_SpindleCurrent[k].RPMConstant;
+				rpmConstantSum += m_SpindleCurrent[k].RPMConstant;
 			}
-			text = text + "P8161=" + num2 / 44.0 + "    // this is our rpm constant\r\n";
+			text = text + "P8161=" + rpmConstantSum / 44.0 + "    // this is our rpm constant\r\n";
 			// FSAVE makes the controller keep the written values across power loss.
 			text += "FSAVE\t// this saves everything to flash memory\r\n";
 			SaveToFile(text, m_SpindleCurrentPLCPath);
@@ -463,15 +460,15 @@ namespace PMACStat
 			{
 				return;
 			}
-			double num = 0.0;
-			double num2 = 0.0;
+			double loadConstantSum = 0.0;
+			double rpmConstantSum = 0.0;
 			if (m_UseSpindleCommunication)
 			{
 				for (int i = 0; i < 14; i++)
 				{
-					num += m_SpindleCurrent[i].LoadConstant;
+					loadConstantSum += m_SpindleCurrent[i].LoadConstant;
 				}
-				PMACSupport.GetResponse("P8110=" + num / 14.0);
+				PMACSupport.GetResponse("P8110=" + loadConstantSum / 14.0);
 			}
 			else
 			{
@@ -483,9 +480,9 @@ namespace PMACStat
 			}
 			for (int k = 1; k < 45; k++)
 			{
-				num2 += m_SpindleCurrent[k].RPMConstant;
+				rpmConstantSum += m_SpindleCurrent[k].RPMConstant;
 			}
-			PMACSupport.GetResponse("P8161=" + num2 / 44.0);
+			PMACSupport.GetResponse("P8161=" + rpmConstantSum / 44.0);
 			PMACSupport.GetResponse("FSAVE");
 		}
 
@@ -535,10 +532,10 @@ namespace PMACStat
 					using StreamWriter streamWriter = new StreamWriter(filename, append: false, Encoding.ASCII);
 					try
 					{
-						string value;
-						while ((value = stringReader.ReadLine()) != null)
+						string line;
+						while ((line = stringReader.ReadLine()) != null)
 						{
-							streamWriter.WriteLine(value);
+							streamWriter.WriteLine(line);
 						}
 					}
 					catch (Exception)
@@ -584,16 +581,16 @@ namespace PMACStat
 			try
 			{
 				using StreamReader streamReader = new StreamReader(m_SpindleCalibrationPath);
-				string value = null;
-				int num = 0;
+				string line = null;
+				int slot = 0;
 				try
 				{
-					while ((value = streamReader.ReadLine()) != null)
+					while ((line = streamReader.ReadLine()) != null)
 					{
 						// Each line of the file fills the next slot from 0; a file with more lines
 						// than the array throws and the message box below is shown, leaving
 						// m_SpindleCalibrated false.
-						m_CalibratedSpindleSpeeds[num++] = Convert.ToDouble(value);
+						m_CalibratedSpindleSpeeds[slot++] = Convert.ToDouble(line);
 					}
 					// These two steps derive the entry just past the maximum from the maximum
 					// itself. With a maximum of 8500: (8500 + 1000) % 500 = 0, then 8500 - 0 +
@@ -604,14 +601,13 @@ namespace PMACStat
 					lMaxRPM.Text = string.Format("Maximum {0:0} rpm", m_CalibratedSpindleSpeeds[m_SpindleMaxIndex]);
 					// The orient entry sits two past the maximum index and is pushed into
 					// dual-ported RAM as a short, so values outside -32768..32767 wrap.
-					PMACSupport.DPRSetShort(60, (short)m_CalibratedSpindleSpeeds[m_SpindleOrientIndex], out var flag);
+					PMACSupport.DPRSetShort(60, (short)m_CalibratedSpindleSpeeds[m_SpindleOrientIndex], out var ok);
 					lCurrentOffset.Text = "Current Offset : " + m_CalibratedSpindleSpeeds[m_SpindleOrientIndex];
 					m_SpindleCalibrated = true;
 				}
 				catch (Exception ex)
 				{
-					string text = ex.ToString();
-					MessageBox.Show(text, "ReadSpindleCalibration");
+					MessageBox.Show(ex.ToString(), "ReadSpindleCalibration");
 				}
 			}
 			catch (Exception)
@@ -655,29 +651,29 @@ namespace PMACStat
 				return;
 			}
 			using StreamReader streamReader = new StreamReader(m_BatchFileName);
-			string value;
-			string text = "                                               ";
+			string line;
+			string reply = "                                               ";
 			try
 			{
-				while ((value = streamReader.ReadLine()) != null)
+				while ((line = streamReader.ReadLine()) != null)
 				{
 					// Before each line, waits until the PR reply drops to 1 or less, polling every
 					// 20 ms; a non-numeric reply throws and ends the whole batch with an error box.
-					int num = 0;
+					int linesRemaining = 0;
 					do
 					{
-						PMACSupport.GetResponse("PR", out text);
-						if (text.Length > 0)
+						PMACSupport.GetResponse("PR", out reply);
+						if (reply.Length > 0)
 						{
-							num = int.Parse(text);
-							if (num > 1)
+							linesRemaining = int.Parse(reply);
+							if (linesRemaining > 1)
 							{
 								Thread.Sleep(20);
 							}
 						}
 					}
-					while (num > 1);
-					PMACSupport.GetResponse(value, out text);
+					while (linesRemaining > 1);
+					PMACSupport.GetResponse(line, out reply);
 					Thread.Sleep(10);
 				}
 			}
@@ -694,15 +690,14 @@ namespace PMACStat
 			{
 				return;
 			}
-			string motorstring = "Q6020";
-			PMACSupport.GetResponse(motorstring, out var value);
-			int num = Convert.ToInt32(value);
+			PMACSupport.GetResponse("Q6020", out var value);
+			int captureFlags = Convert.ToInt32(value);
 			// Bits 0..4 of Q6020 map to the X, Y, Z, 4th and spindle capture flags.
-			cbCaptureFlagX.Checked = (num & 1) == 1;
-			cbCaptureFlagY.Checked = (num & 2) == 2;
-			cbCaptureFlagZ.Checked = (num & 4) == 4;
-			cbCaptureFlag4.Checked = (num & 8) == 8;
-			cbCaptureFlagS.Checked = (num & 0x10) == 16;
+			cbCaptureFlagX.Checked = (captureFlags & 1) == 1;
+			cbCaptureFlagY.Checked = (captureFlags & 2) == 2;
+			cbCaptureFlagZ.Checked = (captureFlags & 4) == 4;
+			cbCaptureFlag4.Checked = (captureFlags & 8) == 8;
+			cbCaptureFlagS.Checked = (captureFlags & 0x10) == 16;
 		}
 
 		private void UpdateOTIndicators()

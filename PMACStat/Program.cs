@@ -16,7 +16,7 @@ namespace PMACStat
 
         private delegate void SetProgressBarCallback(int value); // progress bar delegate
         private delegate void SetUpdateElapsedTimeCallback(TimeSpan value1, TimeSpan value2);
-        private delegate void UpdateSpinTextCallback(string text1, string text2);
+        private delegate void UpdateSpinTextCallback(string speedText, string unitText);
     }
 
     public static class StaticFunctions
@@ -29,7 +29,7 @@ namespace PMACStat
         /// </summary>
         public static double StandardDeviation(double[] data)
         {
-            double m_StdDev = 0.0;
+            double stdDev = 0.0;
             double sumAllSQ = 0.0;
             int n = 0;
             try
@@ -37,7 +37,7 @@ namespace PMACStat
                 n = data.Length;
                 if (n == 0)
                 {
-                    return m_StdDev;
+                    return stdDev;
                 }
 
                 double thisAverage = Average(data);
@@ -46,7 +46,7 @@ namespace PMACStat
                     sumAllSQ += Math.Pow(data[i] - thisAverage, 2);
                 }
 
-                m_StdDev = Math.Sqrt(SafeDivide(sumAllSQ, n));
+                stdDev = Math.Sqrt(SafeDivide(sumAllSQ, n));
 
             }
             catch (Exception)
@@ -54,12 +54,12 @@ namespace PMACStat
                 throw;
             }
 
-            return m_StdDev;
+            return stdDev;
         }
 
         private static double Average(double[] data)
         {
-            double m_Avg = 0.0;
+            double average = 0.0;
             double sumAll = 0.0;
             try
             {
@@ -68,14 +68,14 @@ namespace PMACStat
                     sumAll += data[i];
                 }
 
-                m_Avg = SafeDivide(sumAll, (double)data.Length);
+                average = SafeDivide(sumAll, data.Length);
             }
             catch (Exception)
             {
                 throw;
             }
 
-            return m_Avg;
+            return average;
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace PMACStat
             double sum2 = 0;
             for (int i = 0; i < length; i++)
             {
-                double value = (double)values[i];
+                double value = values[i];
                 sum1 += value;
                 sum2 += (value * value);
             }
@@ -167,7 +167,7 @@ namespace PMACStat
 
             // The previous IsOKToAdd value is saved so the caller's add state comes back after the
             // clear, rather than being forced back on.
-            Boolean isBusy = Gather.IsOKToAdd; // prevent the writing from Gather.
+            Boolean wasOKToAdd = Gather.IsOKToAdd; // prevent the writing from Gather.
             Gather.IsOKToAdd = false; // we must clear the queue.
             for (int i = 0; i < myPane.CurveList.Count; i++)
             {
@@ -187,7 +187,7 @@ namespace PMACStat
             // The read index is reset only after the curves are removed, so new points are read
             // from the current position and not from samples gathered before the clear.
             Gather.GatherRingBuffer.ClearReadIndex();
-            Gather.IsOKToAdd = isBusy;
+            Gather.IsOKToAdd = wasOKToAdd;
             // update zedgraph.
             UpdateZedGraph(zg1);
             return;
@@ -236,8 +236,7 @@ namespace PMACStat
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Form1 mainForm = new Form1();
-            Application.Run(mainForm);
+            Application.Run(new Form1());
 
             // The mutex is closed only after Run returns, which keeps the single-instance lock for
             // the lifetime of the main form.
