@@ -563,12 +563,12 @@ public partial class Form1 : Form
     PMACSupport.GetResponse(s);
     int i1 = 0;
     bool b;
-    // Polls the state word up to 10 times, 500 ms apart (about 5 s), for the carousel state. The
+    // Polls the state word up to 10 times, 500 ms apart (about 5 s), for state 20. The
     // next command is sent whether or not it was reached.
-    for (short x = 0; ((i1 != bRotateCarousel) && (x < 10)); x++)
+    for (short x = 0; ((i1 != 20) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(bOrientSpindle, out i1, out b);
-      if (i1 == bRotateCarousel)
+      PMACSupport.DPRGetShort(36, out i1, out b);
+      if (i1 == 20)
         break;
       Thread.Sleep(500);
     }
@@ -586,11 +586,11 @@ public partial class Form1 : Form
     PMACSupport.GetResponse(s);
     int i1 = 0;
     bool b;
-    // Same bounded wait as above, here for the Z-to-tool-change state before orienting off.
-    for (short x = 0; ((i1 != bMoveZAxisToToolChange) && (x < 10)); x++)
+    // Same bounded wait as above, here for state 40 before orienting off.
+    for (short x = 0; ((i1 != 40) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(bOrientSpindle, out i1, out b);
-      if (i1 == bMoveZAxisToToolChange)
+      PMACSupport.DPRGetShort(36, out i1, out b);
+      if (i1 == 40)
         break;
       Thread.Sleep(500);
     }
@@ -608,10 +608,10 @@ public partial class Form1 : Form
     PMACSupport.GetResponse(s);
     int i1 = 0;
     bool b;
-    for (short x = 0; ((i1 != bRotateCarousel) && (x < 10)); x++)
+    for (short x = 0; ((i1 != 20) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(bOrientSpindle, out i1, out b);
-      if (i1 == bRotateCarousel)
+      PMACSupport.DPRGetShort(36, out i1, out b);
+      if (i1 == 20)
         break;
       Thread.Sleep(500);
     }
@@ -634,7 +634,7 @@ public partial class Form1 : Form
     // Waits for the literal state value 70, up to about 5 s, before clamping.
     for (short x = 0; ((i1 != 70) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(bOrientSpindle, out i1, out b);
+      PMACSupport.DPRGetShort(36, out i1, out b);
       if (i1 == 70)
         break;
       Thread.Sleep(500);
