@@ -131,7 +131,7 @@ public partial class Form1 : Form
       return;
 
     string m505;
-    string s = "";
+    string reply = "";
     int Count = 0;
     int SleepTime = 3;
     int LoopIterations = 50;
@@ -150,22 +150,21 @@ public partial class Form1 : Form
 	  for(int x = 0; x <= LoopIterations; x++)
 	  {
       // Progress as a percent of the loop. Example: x = 25 gives 25 / 50 * 100 = 50.
-      int temp = (int)((float)x / (float)LoopIterations * 100.0);
-    	SetProgressBar(temp);
+    	SetProgressBar((int)((float)x / LoopIterations * 100.0));
 
-		  PMACSupport.GetResponse(m505, out s);
+		  PMACSupport.GetResponse(m505, out reply);
 
 		  LoadCurrentMotorPosition();
 
 		  // An empty reply is skipped for M505, but Count still advances for it.
-		  if (s.Length > 0)
+		  if (reply.Length > 0)
 		  {
   	    // Convert.ToInt32 throws on a non-numeric reply, which ends the calibration through the
   	    // caller's catch.
-  	    if (Convert.ToInt32(s) < spindle.M505Minimum) spindle.M505Minimum = Convert.ToInt32(s);
-		    if (Convert.ToInt32(s) > spindle.M505Maximum) spindle.M505Maximum = Convert.ToInt32(s);
+  	    if (Convert.ToInt32(reply) < spindle.M505Minimum) spindle.M505Minimum = Convert.ToInt32(reply);
+		    if (Convert.ToInt32(reply) > spindle.M505Maximum) spindle.M505Maximum = Convert.ToInt32(reply);
   			
-		    spindle.M505Average = spindle.M505Average + Convert.ToInt32(s);
+		    spindle.M505Average = spindle.M505Average + Convert.ToInt32(reply);
 		  }
       
       if (m_UseSpindleCommunication)
@@ -328,8 +327,7 @@ public partial class Form1 : Form
 		for(int x=1; x <= LoopIterations; x++)
 		{
       // Progress as a percent of the loop. Example: x = 40 gives 40.
-      int temp = (int)((float)x / (float)LoopIterations * 100.0);
-      SetProgressBar(temp);
+      SetProgressBar((int)((float)x / LoopIterations * 100.0));
 			LoadCurrentMotorVelocity();
       TotalSpeed = TotalSpeed + DROData.m_MotorVel[m_SpindleMotor - 1] * 60000.0 / PMACSupport.EncRes[m_SpindleMotor - 1];
 			Count++;
@@ -353,8 +351,8 @@ public partial class Form1 : Form
     toolStripStatusLabel3.Text = "Calibrating spindle orientation... ";
 
     string tempString;
-    bool noMessage;
-    int TempInt;
+    bool ok;
+    int orientOffset;
     double velocity;
 
     //Make sure the spindle has stopped spinning
@@ -374,10 +372,10 @@ public partial class Form1 : Form
     SpindleForward();
     // Three seconds for the orient move to finish before reading the offset.
     System.Threading.Thread.Sleep(3000);
-    PMACSupport.DPRGetShort(60, out TempInt, out noMessage);
+    PMACSupport.DPRGetShort(60, out orientOffset, out ok);
     // The offset read from dual-port RAM word 60 is stored in the speed table at
     // m_SpindleOrientIndex and is saved with it.
-    m_CalibratedSpindleSpeeds[m_SpindleOrientIndex] = TempInt;
+    m_CalibratedSpindleSpeeds[m_SpindleOrientIndex] = orientOffset;
     SpindleOff();
     tempString = m_SpindleOrientMVar + "=0";
     PMACSupport.GetResponse(tempString);
@@ -412,7 +410,7 @@ public partial class Form1 : Form
 
 	private void tabControl1_KeyDown(object sender, KeyEventArgs e)
 	{
-    string s = "";
+    string motor = "";
     // Ctrl+1..Ctrl+6 on the Motor tab select motors 1..6 through cbMotorNumber.
     if (tabControl1.SelectedTab == this.tabMotor)
     {
@@ -420,31 +418,31 @@ public partial class Form1 : Form
       {
         if (e.KeyCode == System.Windows.Forms.Keys.D1)
         {
-          s = "1";
+          motor = "1";
         }
         if (e.KeyCode == System.Windows.Forms.Keys.D2)
         {
-          s = "2";
+          motor = "2";
         }
         if (e.KeyCode == System.Windows.Forms.Keys.D3)
         {
-          s = "3";
+          motor = "3";
         }
         if (e.KeyCode == System.Windows.Forms.Keys.D4)
         {
-          s = "4";
+          motor = "4";
         }
         if (e.KeyCode == System.Windows.Forms.Keys.D5)
         {
-          s = "5";
+          motor = "5";
         }
         if (e.KeyCode == System.Windows.Forms.Keys.D6)
         {
-          s = "6";
+          motor = "6";
         }
-        if (s != "")
+        if (motor != "")
         {
-          cbMotorNumber.Text = s;
+          cbMotorNumber.Text = motor;
         }
       }
     }
@@ -523,13 +521,13 @@ public partial class Form1 : Form
     if (cbTCNum.SelectedItem != null)
     {
       // Stores the selected tool number in M4010 before the carousel step is started.
-      string s = "M4010=" + cbTCNum.SelectedItem.ToString();
-      PMACSupport.GetResponse(s);
+      string command = "M4010=" + cbTCNum.SelectedItem.ToString();
+      PMACSupport.GetResponse(command);
       // "a" is sent first and followed by a 100 ms pause before each B8.000…R command.
       PMACSupport.GetResponse("a");
       Thread.Sleep(100);
-      s = "B8.000" + this.bRotateCarousel + "R";
-      PMACSupport.GetResponse(s);
+      command = "B8.000" + this.bRotateCarousel + "R";
+      PMACSupport.GetResponse(command);
     }
   }
 
@@ -539,8 +537,7 @@ public partial class Form1 : Form
   {
     PMACSupport.GetResponse("a");
     Thread.Sleep(100);
-    string s = "B8.000" + this.bRotateCarouselOneCW + "R";
-    PMACSupport.GetResponse(s);
+    PMACSupport.GetResponse("B8.000" + this.bRotateCarouselOneCW + "R");
   }
 
 
@@ -549,8 +546,7 @@ public partial class Form1 : Form
   {
     PMACSupport.GetResponse("a");
     Thread.Sleep(100);
-    string s = "B8.000" + this.bRotateCarouselOneCCW + "R";
-    PMACSupport.GetResponse(s);
+    PMACSupport.GetResponse("B8.000" + this.bRotateCarouselOneCCW + "R");
   }
 
 
@@ -559,21 +555,21 @@ public partial class Form1 : Form
   {
     PMACSupport.GetResponse("a");
     Thread.Sleep(100);
-    string s = "B8.000" + this.bOrientSpindle + "R";
-    PMACSupport.GetResponse(s);
-    int i1 = 0;
-    bool b;
+    string command = "B8.000" + this.bOrientSpindle + "R";
+    PMACSupport.GetResponse(command);
+    int state = 0;
+    bool ok;
     // Polls the state word up to 10 times, 500 ms apart (about 5 s), for state 20. The
     // next command is sent whether or not it was reached.
-    for (short x = 0; ((i1 != 20) && (x < 10)); x++)
+    for (short x = 0; ((state != 20) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(36, out i1, out b);
-      if (i1 == 20)
+      PMACSupport.DPRGetShort(36, out state, out ok);
+      if (state == 20)
         break;
       Thread.Sleep(500);
     }
-    s = "B8.000" + this.bMoveToolChangerIn + "R";
-    PMACSupport.GetResponse(s);
+    command = "B8.000" + this.bMoveToolChangerIn + "R";
+    PMACSupport.GetResponse(command);
   }
 
 
@@ -582,20 +578,20 @@ public partial class Form1 : Form
   {
     PMACSupport.GetResponse("a");
     Thread.Sleep(100);
-    string s = "B8.000" + this.bMoveToolChangerOut + "R";
-    PMACSupport.GetResponse(s);
-    int i1 = 0;
-    bool b;
+    string command = "B8.000" + this.bMoveToolChangerOut + "R";
+    PMACSupport.GetResponse(command);
+    int state = 0;
+    bool ok;
     // Same bounded wait as above, here for state 40 before orienting off.
-    for (short x = 0; ((i1 != 40) && (x < 10)); x++)
+    for (short x = 0; ((state != 40) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(36, out i1, out b);
-      if (i1 == 40)
+      PMACSupport.DPRGetShort(36, out state, out ok);
+      if (state == 40)
         break;
       Thread.Sleep(500);
     }
-    s = "B8.000" + this.bOrientOff + "R";
-    PMACSupport.GetResponse(s);
+    command = "B8.000" + this.bOrientOff + "R";
+    PMACSupport.GetResponse(command);
   }
 
 
@@ -604,20 +600,20 @@ public partial class Form1 : Form
   {
     PMACSupport.GetResponse("a");
     Thread.Sleep(100);
-    string s = "B8.000" + this.bOrientSpindle + "R";
-    PMACSupport.GetResponse(s);
-    int i1 = 0;
-    bool b;
-    for (short x = 0; ((i1 != 20) && (x < 10)); x++)
+    string command = "B8.000" + this.bOrientSpindle + "R";
+    PMACSupport.GetResponse(command);
+    int state = 0;
+    bool ok;
+    for (short x = 0; ((state != 20) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(36, out i1, out b);
-      if (i1 == 20)
+      PMACSupport.DPRGetShort(36, out state, out ok);
+      if (state == 20)
         break;
       Thread.Sleep(500);
     }
 
-    s = "B8.000" + this.bMoveZAxisToToolChange + "R";
-    PMACSupport.GetResponse(s);
+    command = "B8.000" + this.bMoveZAxisToToolChange + "R";
+    PMACSupport.GetResponse(command);
   }
 
 
@@ -627,20 +623,20 @@ public partial class Form1 : Form
     PMACSupport.GetResponse("a");
     Thread.Sleep(100);
 
-    string s = "B8.000" + this.bMoveZAxisToUnclamped + "R";
-    PMACSupport.GetResponse(s);
-    int i1 = 0;
-    bool b;
+    string command = "B8.000" + this.bMoveZAxisToUnclamped + "R";
+    PMACSupport.GetResponse(command);
+    int state = 0;
+    bool ok;
     // Waits for the literal state value 70, up to about 5 s, before clamping.
-    for (short x = 0; ((i1 != 70) && (x < 10)); x++)
+    for (short x = 0; ((state != 70) && (x < 10)); x++)
     {
-      PMACSupport.DPRGetShort(36, out i1, out b);
-      if (i1 == 70)
+      PMACSupport.DPRGetShort(36, out state, out ok);
+      if (state == 70)
         break;
       Thread.Sleep(500);
     }
-    s = "B8.000" + this.bClampTool + "R";
-    PMACSupport.GetResponse(s);
+    command = "B8.000" + this.bClampTool + "R";
+    PMACSupport.GetResponse(command);
   }
 
 
@@ -649,8 +645,8 @@ public partial class Form1 : Form
   {
     if (cbTCNum.SelectedItem != null)
     {
-      string s = "M4010=" + cbTCNum.SelectedItem.ToString();
-      PMACSupport.GetResponse(s);
+      string command = "M4010=" + cbTCNum.SelectedItem.ToString();
+      PMACSupport.GetResponse(command);
       PMACSupport.GetResponse("a");
       Thread.Sleep(100);
       // Starts the whole tool change from buffer 8 rather than a single step.
@@ -668,8 +664,7 @@ public partial class Form1 : Form
     // Calls from worker threads are re-posted to the UI thread via Invoke.
     if (this.statusStrip1.InvokeRequired)
     {
-      SetProgressBarCallback d = new SetProgressBarCallback(SetProgressBar);
-      this.Invoke(d, new object[] { value });
+      this.Invoke(new SetProgressBarCallback(SetProgressBar), new object[] { value });
     }
     else
     {
@@ -686,10 +681,10 @@ public partial class Form1 : Form
   //*****************************************************************************************************************************************************
   private void butSetOrient_Click(object sender, EventArgs e)
   {
-    bool b;
+    bool ok;
     // Convert.ToInt16 throws on text outside the short range or not numeric. In that case nothing
     // is written or saved.
-    PMACSupport.DPRSetShort(62, Convert.ToInt16(PosOrient.Text), out b);
+    PMACSupport.DPRSetShort(62, Convert.ToInt16(PosOrient.Text), out ok);
     lCurrentOffset.Text = "Current Offset : " + PosOrient.Text;
     // Kept in the same table slot CalibrateSpindleOrientation fills, so the save below persists
     // it.
@@ -703,30 +698,29 @@ public partial class Form1 : Form
   {
     // Saves the outgoing motor's I-variables before m_MotorNumber changes. SelectedIndex is
     // 0-based and motors are 1-based.
-    GetPMACIVars((decimal)m_MotorNumber);
-    SetPMACIVars((decimal)m_MotorNumber);
-    int i = cbMotorNumber.SelectedIndex;
+    GetPMACIVars(m_MotorNumber);
+    SetPMACIVars(m_MotorNumber);
     m_MotorNumber = cbMotorNumber.SelectedIndex + 1;
-    GetPMACIVars((decimal)m_MotorNumber);
+    GetPMACIVars(m_MotorNumber);
   }
 
   
   //*****************************************************************************************************************************************************
   private void lbOrientButton_ButtonChangeState(string mvar, RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState state)
   {
-    string s;
+    string command;
     // LOW stops the spindle before clearing the orient variable. The other state sets the variable
     // before starting, the same order as in calibration.
     if (state == RenvoMex.IndustrialCtrls.Buttons.LBButton.ButtonState.Normal)
     {
       SpindleOff();
-      s = m_SpindleOrientMVar + "=0";
-      PMACSupport.GetResponse(s);
+      command = m_SpindleOrientMVar + "=0";
+      PMACSupport.GetResponse(command);
     }
     else
     {
-      s = m_SpindleOrientMVar + "=1";
-      PMACSupport.GetResponse(s);
+      command = m_SpindleOrientMVar + "=1";
+      PMACSupport.GetResponse(command);
       SpindleForward();
     }
   }
@@ -912,10 +906,10 @@ public partial class Form1 : Form
   private bool CheckDriveFault(int axis)
   {
     if (PMACSupport.IsAlive == false) return false;
-    string s = "M753" + axis.ToString();
-    string r;
-    PMACSupport.GetResponse(s, out r);
-    if (Convert.ToInt16(r) == 1)
+    string command = "M753" + axis.ToString();
+    string reply;
+    PMACSupport.GetResponse(command, out reply);
+    if (Convert.ToInt16(reply) == 1)
       return true;
     else
       return false;
@@ -1038,14 +1032,14 @@ public partial class Form1 : Form
       double x, y;
       pane.ReverseTransform(mousePt, out x, out y);
 
-      string s = (String)textObj.Tag;
+      string tag = (String)textObj.Tag;
       // Tag "1" is the upper line and "2" the lower one. Objects with other tags are grabbed but
       // not moved.
-      if (s == "1")
+      if (tag == "1")
       { // upper annotation
         highAvgValue = y;
       }
-      if (s == "2")
+      if (tag == "2")
       { // lower annotation
         lowAvgValue = y;
       }
@@ -1069,11 +1063,10 @@ public partial class Form1 : Form
   {
     if (PMACSupport.IsAlive == false)
       return;
-    string s = "M4016";
     string resp;
     WarningMessage w;
 
-    PMACSupport.GetResponse(s, out resp);
+    PMACSupport.GetResponse("M4016", out resp);
     // A reply of 1 is treated as not homed, and the dialog stops the process.
     if (Convert.ToInt32(resp) == 1)
     {
@@ -1180,8 +1173,7 @@ public partial class Form1 : Form
   {
     if (PMACSupport.IsAlive == false)
       return false;
-    bool state = PMACSupport.IsRotaryBufferFull();
-    return state;
+    return PMACSupport.IsRotaryBufferFull();
   }
 
   private long GetRotaryBufferLines()
@@ -1192,8 +1184,7 @@ public partial class Form1 : Form
       string resp;
       PMACSupport.GetResponse("PR", out resp);
 
-      int lines = Convert.ToInt32(resp);
-      return lines;
+      return Convert.ToInt32(resp);
     }
     return -1;
   }
