@@ -65,7 +65,7 @@ namespace PMACStat
             }
 
             //Set ivar 124 for motor
-            str = setIVarString(motor, bRotateCarouselOneCCW);
+            str = setIVarString(motor, 24);
             str += "=" + IVARS[(int)(motor) - 1].x24;
             PMACSupport.GetResponse(str);
 
@@ -97,10 +97,10 @@ namespace PMACStat
             }
 
             //set srvo ivars here
-            uint tmp1 = ((uint)(motor) > 4) ? (uint)1 : (uint)0;
-            str = "I7" + tmp1.ToString() + ((motor - 1) % 4 + 1) + "0=" + IVARS_SRVO[((int)motor) - 1].n0;
+            uint servoIC = ((uint)(motor) > 4) ? (uint)1 : (uint)0;
+            str = "I7" + servoIC.ToString() + ((motor - 1) % 4 + 1) + "0=" + IVARS_SRVO[((int)motor) - 1].n0;
             PMACSupport.GetResponse(str);
-            str = "I7" + tmp1.ToString() + ((motor - 1) % 4 + 1) + "6=" + IVARS_SRVO[((int)motor) - 1].n6;
+            str = "I7" + servoIC.ToString() + ((motor - 1) % 4 + 1) + "6=" + IVARS_SRVO[((int)motor) - 1].n6;
             PMACSupport.GetResponse(str);
 
             GetPMACIVars(motor);
@@ -416,12 +416,12 @@ namespace PMACStat
             PointPairList list3 = new PointPairList();
 
             //test value for display
-            for (int i = 0; i < bOrientSpindle; i++)
+            for (int i = 0; i < 36; i++)
             {
-                double x = (double)i + 5;
-                double y1 = 1.5 + Math.Sin((double)(i * 0.2));
-                double y2 = 3.0 * (1.5 + Math.Sin((double)i * 0.2));
-                double y3 = (double)i % 12;
+                double x = i + 5;
+                double y1 = 1.5 + Math.Sin(i * 0.2);
+                double y2 = 3.0 * (1.5 + Math.Sin(i * 0.2));
+                double y3 = i % 12;
                 list1.Add(x, y1);
                 list2.Add(x, y2);
                 list3.Add(x, y3);
@@ -445,32 +445,24 @@ namespace PMACStat
 
         private void CommandBox_KeyDown(object sender, KeyEventArgs e)
         {
-            int n = 0;
-
-            n += 1;
-
             if (e.Control)
             {
                 if ((int)e.KeyCode >= 65 && (int)e.KeyCode <= 88)
                 {
-                    string s1 = CommandBox.Text.ToString();
-                    string s2 = "                                               ";
-                    int n2 = 0;
+                    string reply = "                                               ";
 
-                    short i = (short)e.KeyData;
-                    i &= 31;
-                    string str1 = string.Format("ctrl-{0}", ((char)(int)e.KeyCode).ToString());
-                    PMACSupport.GetControlResponse(i, out s2);
-                    ShowInResponseBox(s2, n2);
+                    short ctrlChar = (short)e.KeyData;
+                    ctrlChar &= 31;
+                    PMACSupport.GetControlResponse(ctrlChar, out reply);
+                    ShowInResponseBox(reply, 0);
                 }
             }
             else if (e.KeyCode == Keys.Return)
             {
                 m_cmdstr = CommandBox.Text.ToString();
-                string s = "                                               ";
-                int n1 = 0;
-                PMACSupport.GetResponse(m_cmdstr, out s);
-                ShowInResponseBox(s, n1);
+                string reply = "                                               ";
+                PMACSupport.GetResponse(m_cmdstr, out reply);
+                ShowInResponseBox(reply, 0);
             }
         }
 
@@ -640,7 +632,7 @@ namespace PMACStat
 
         private void Upload_Click(object sender, EventArgs e)
         {
-            string str2;
+            string fileName;
             int nLength = 0;
 
             progressBar1.Value = 0;
@@ -668,38 +660,36 @@ namespace PMACStat
             
             // We got to stop timer so that timer does not call PMAC and confuse it with these commands. 
             timer1.Enabled = false; 
-            string str = "";
+            string uploaded = "";
             if (PMACSupport.IsAlive)
             {
-               PMACSupport.Upload(uploadobj, out str,out nLength);
+               PMACSupport.Upload(uploadobj, out uploaded,out nLength);
             }
             // put it back so we can keep the software up to date. 
             timer1.Enabled = true;
 
-            string str1 = string.Format("Done.");
-            OutputListBox.Items.Add(str1);
+            OutputListBox.Items.Add(string.Format("Done."));
 
-            nLength = str.Length;   
+            nLength = uploaded.Length;   
             if (nLength > 0)
             {
-                str2 = "";
-                str2 = SaveToFile(str, str2);
-                if (str2.Length > 0)
+                fileName = "";
+                fileName = SaveToFile(uploaded, fileName);
+                if (fileName.Length > 0)
                 {
-                    Process.Start("notepad.exe", str2);
+                    Process.Start("notepad.exe", fileName);
                 }
             }
             else
             {
-                string str3 = string.Format("Upload failed.");
-                OutputListBox.Items.Add(str3);
+                OutputListBox.Items.Add(string.Format("Upload failed."));
             }
             progressBar1.Value = 0;
         }
 
         private void Download_Click(object sender, EventArgs e)
         {
-            string strResponse;
+            string fileName;
             bool bDownStatus,bIsDownloading;
             progressBar1.Value = 0;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
@@ -711,7 +701,7 @@ namespace PMACStat
             {
                 OutputListBox.Items.Clear();
                 OutputListBox.Items.Add("Download to PMAC...");
-                strResponse = openFileDialog1.FileName;
+                fileName = openFileDialog1.FileName;
                 bool bClose = true; 
                 bool bCtrlr = false;
                 bool bPmacst = false;
@@ -728,7 +718,7 @@ namespace PMACStat
 
                 if (PMACSupport.IsAlive)
                 {
-                    PMACSupport.Download(strResponse,
+                    PMACSupport.Download(fileName,
                                         bClose,
                                         bCtrlr,
                                         bPmacst,
@@ -746,13 +736,11 @@ namespace PMACStat
                 
                 if (bDownStatus)
                 {
-                    string str = string.Format("Done.");
-                    OutputListBox.Items.Add(str);
+                    OutputListBox.Items.Add(string.Format("Done."));
                 }
                 else
                 {
-                    string str = string.Format("Download failed.");
-                    OutputListBox.Items.Add(str);
+                    OutputListBox.Items.Add(string.Format("Download failed."));
                 }
                 progressBar1.Value = 0;
             }
@@ -760,7 +748,6 @@ namespace PMACStat
 
         private void LoadBatch_Click(object sender, EventArgs e)
         {
-            string str;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.Filter = "txt files (*.txt)|*.txt|PMAC Program files (*.pmc)|*.pmc|All files (*.*)|*.*";
             openFileDialog1.FilterIndex = 2;
@@ -771,8 +758,7 @@ namespace PMACStat
             {
                 m_BatchFileName = openFileDialog1.FileName;
                 RunStatusList.Items.Clear();
-                str = m_BatchFileName + " selected.";
-                RunStatusList.Items.Add(str);
+                RunStatusList.Items.Add(m_BatchFileName + " selected.");
                 ViewBatch.Enabled = true;
                 RunBatch.Enabled = true;
             }
