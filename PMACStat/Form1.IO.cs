@@ -111,8 +111,7 @@ namespace PMACStat
             }
 
             // Sends SAVE to the controller, unless the rotary buffer is open.
-            string s = "SAVE";
-            PMACSupport.GetResponse(s);
+            PMACSupport.GetResponse("SAVE");
         }
 
         /// <summary>
@@ -288,7 +287,7 @@ namespace PMACStat
 
         private void LoadIOIndicators()
         {
-            string cmd;
+            string reply;
             string mvarname = "M4001";    // default value
 
             if (IsRotaryBufferOpen())
@@ -304,9 +303,9 @@ namespace PMACStat
                 m_InValue[i] = 0;
                 if (mvarname.Length > 1)
                 {
-                    PMACSupport.GetResponse(mvarname, out cmd);
+                    PMACSupport.GetResponse(mvarname, out reply);
                     // A reply that cannot be parsed leaves the value at 0.
-                    int.TryParse(cmd, out m_InValue[i]);
+                    int.TryParse(reply, out m_InValue[i]);
                 }
             }
 
@@ -316,8 +315,8 @@ namespace PMACStat
                 m_OutValue[i] = 0;
                 if (mvarname.Length > 1)
                 {
-                    PMACSupport.GetResponse(mvarname, out cmd);
-                    int.TryParse(cmd, out m_OutValue[i]);
+                    PMACSupport.GetResponse(mvarname, out reply);
+                    int.TryParse(reply, out m_OutValue[i]);
                 }
             }
         }
@@ -411,9 +410,9 @@ namespace PMACStat
 
             for (int i = 0; i < m_NumInputs; i++)
             {
-                // Inputs up to index bClampTool light when their value is 1. Inputs after it are
+                // Inputs up to index 35 light when their value is 1. Inputs after it are
                 // active-low and light when their value is 0.
-                if (i <= bClampTool)
+                if (i <= 35)
                 {
                     if (m_InValue[i] == 1) { m_InLEDS[i].State = LBLed.LedState.On; } else { m_InLEDS[i].State = LBLed.LedState.Off; }
                 }
@@ -587,13 +586,13 @@ namespace PMACStat
         /// </summary>
         public int GetMinimumSpindleSpeedValue(float speed)
         {
-            double i = GetSpindlePercentFrom(speed);
-            return (int)((m_SpindleOutputLimit + m_SpindleOutputOffset) * i / 100.0);
+            double percent = GetSpindlePercentFrom(speed);
+            return (int)((m_SpindleOutputLimit + m_SpindleOutputOffset) * percent / 100.0);
         }
 
         public void ChangeSpindleSpeed(float value)
         {
-            string cmd, text1, text2;
+            string cmd, speedText, unitText;
             double spindlevalue = 0.0;
 
             if (!PMACSupport.IsAlive)
@@ -642,15 +641,15 @@ namespace PMACStat
             // in percent mode.
             if (m_spindle_rpm_or_percent)
             {
-                text1 = string.Format("{0:0}", value);
-                text2 = "rpm";
+                speedText = string.Format("{0:0}", value);
+                unitText = "rpm";
             }
             else
             {
-                text1 = string.Format("{0:0.0}", spindlevalue);
-                text2 = "%";
+                speedText = string.Format("{0:0.0}", spindlevalue);
+                unitText = "%";
             }
-            UpdateSpinText(text1, text2);
+            UpdateSpinText(speedText, unitText);
             UpdateSpindleIndicators();
         }
          
