@@ -501,7 +501,7 @@ namespace PMACStat
         private int bRotateCarousel = 20;
         private int bMoveZAxisToUnclamped = 41;
         private int bRotateCarouselOneCW = 23;
-        private short bRotateCarouselOneCCW = 24;
+        private int bRotateCarouselOneCCW = 24;
         private int bMoveToolChangerIn = 30;
         private int bMoveToolChangerOut = 33;
         private int bClampTool = 35;

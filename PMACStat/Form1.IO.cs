@@ -696,18 +696,18 @@ namespace PMACStat
         /// When called from a thread other than the UI thread, this calls itself again on the UI
         /// thread through Invoke.
         /// </summary>
-        public void UpdateSpinText(string text1, string text2)
+        public void UpdateSpinText(string speedText, string unitText)
         {
             
             if (tbSpinSpeed.InvokeRequired || lSpinSpeed.InvokeRequired)
             {
                 UpdateSpinTextCallback scb = new UpdateSpinTextCallback(UpdateSpinText);
-                this.Invoke(scb, new object[] { text1, text2});
+                this.Invoke(scb, new object[] { speedText, unitText});
                 return;
             }
 
-            tbSpinSpeed.Text = text1;
-            lSpinSpeed.Text = text2;
+            tbSpinSpeed.Text = speedText;
+            lSpinSpeed.Text = unitText;
         }
     }
 }
