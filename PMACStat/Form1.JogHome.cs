@@ -985,21 +985,21 @@ namespace PMACStat
 
 		private void cbCaptureFlag_CheckedChanged(object sender, EventArgs e)
 		{
-			int caputureflag = 0;
+			int captureFlags = 0;
 			string cmd;
 
 			// write the motor capture value into PMAC
 			if (cbCaptureFlagX.Checked)
-				caputureflag += 0x01;
+				captureFlags += 0x01;
 			if (cbCaptureFlagY.Checked)
-				caputureflag += 0x02;
+				captureFlags += 0x02;
 			if (cbCaptureFlagZ.Checked)
-				caputureflag += 0x04;
+				captureFlags += 0x04;
 			if (cbCaptureFlag4.Checked)
-				caputureflag += 0x08;
+				captureFlags += 0x08;
 			if (cbCaptureFlagS.Checked)
-				caputureflag += 0x10;
-			cmd = "Q6020=" + caputureflag.ToString();
+				captureFlags += 0x10;
+			cmd = "Q6020=" + captureFlags.ToString();
 			if (PMACSupport.IsAlive)
   			{
 				PMACSupport.GetResponse (cmd);

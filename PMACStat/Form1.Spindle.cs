@@ -350,7 +350,7 @@ public partial class Form1 : Form
       return;
     toolStripStatusLabel3.Text = "Calibrating spindle orientation... ";
 
-    string tempString;
+    string command;
     bool ok;
     int orientOffset;
     double velocity;
@@ -367,8 +367,8 @@ public partial class Form1 : Form
 
     // Setting the orient M-variable before SpindleForward makes the spindle orient rather than
     // spin.
-    tempString = m_SpindleOrientMVar + "=1";
-    PMACSupport.GetResponse(tempString);
+    command = m_SpindleOrientMVar + "=1";
+    PMACSupport.GetResponse(command);
     SpindleForward();
     // Three seconds for the orient move to finish before reading the offset.
     System.Threading.Thread.Sleep(3000);
@@ -377,8 +377,8 @@ public partial class Form1 : Form
     // m_SpindleOrientIndex and is saved with it.
     m_CalibratedSpindleSpeeds[m_SpindleOrientIndex] = orientOffset;
     SpindleOff();
-    tempString = m_SpindleOrientMVar + "=0";
-    PMACSupport.GetResponse(tempString);
+    command = m_SpindleOrientMVar + "=0";
+    PMACSupport.GetResponse(command);
 
   }
 
@@ -960,8 +960,8 @@ public partial class Form1 : Form
 
   public void KillMotors()
   {
-    string r;
-    PMACSupport.GetControlResponse(11, out r);
+    string reply;
+    PMACSupport.GetControlResponse(11, out reply);
   }
   private void butEnableMotors_Click(object sender, EventArgs e)
   {
@@ -1064,20 +1064,20 @@ public partial class Form1 : Form
     if (PMACSupport.IsAlive == false)
       return;
     string resp;
-    WarningMessage w;
+    WarningMessage warning;
 
     PMACSupport.GetResponse("M4016", out resp);
     // A reply of 1 is treated as not homed, and the dialog stops the process.
     if (Convert.ToInt32(resp) == 1)
     {
-      w = new WarningMessage("Machine must be homed and the soft limits set before proceeding.\n\nPlease home the machine.", "Torque Characterization");
-      w.ShowDialog();
+      warning = new WarningMessage("Machine must be homed and the soft limits set before proceeding.\n\nPlease home the machine.", "Torque Characterization");
+      warning.ShowDialog();
       return;
     }
     else
-      w = new WarningMessage("Make sure the table is clear of all obstructions.\n\nMachine must have been homed and soft limits set before proceeding.", "Torque Characterization");
+      warning = new WarningMessage("Make sure the table is clear of all obstructions.\n\nMachine must have been homed and soft limits set before proceeding.", "Torque Characterization");
 
-    w.ShowDialog();
+    warning.ShowDialog();
   }
 
   private void tabControl1_Layout(object sender, LayoutEventArgs e)

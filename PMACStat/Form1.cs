@@ -223,7 +223,6 @@ namespace PMACStat
                 double XMaxPoint = myPane.XAxis.Scale.Max - (myPane.XAxis.Scale.Max - myPane.XAxis.Scale.Min) * 0.025;
                 double YMinPoint = highAvgValue + myPane.YAxis.Scale.MinorStep / 4;
                 string s = "";
-                s = "";
                 if (highAvgValue > 0) s += "+";
                 s += Math.Round(highAvgValue, 6).ToString("F6");
                 TextObj HighAvgValue = new TextObj(s, XMinPoint, YMinPoint, CoordType.AxisXYScale, AlignH.Left, AlignV.Bottom);
@@ -242,7 +241,7 @@ namespace PMACStat
                 YMinPoint = lowAvgValue - myPane.YAxis.Scale.MinorStep / 4;
                 s = "";
                 if (lowAvgValue > 0) s += "+";
-                s += Math.Round(lowAvgValue, 6).ToString("F6"); ;
+                s += Math.Round(lowAvgValue, 6).ToString("F6");
                 TextObj LowAvgValue = new TextObj(s, XMinPoint, YMinPoint, CoordType.AxisXYScale, AlignH.Left, AlignV.Top);
                 LowAvgValue.FontSpec.Size = 9;
                 LowAvgValue.Tag = "2";
